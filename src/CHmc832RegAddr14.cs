@@ -1,0 +1,29 @@
+using System;
+
+namespace TalneRex
+{
+	/// <summary>
+	/// Spare register with no bits. NumValidBits is zero because the name list is empty.
+	/// </summary>
+	public class CHmc832RegAddr14 : CPllRegBase
+	{
+		public System.Int32 m_Address = 14;
+		private readonly string m_RegName = "Spare";
+		private readonly string[] m_BitName = {};
+		public CHmc832RegAddr14()
+		{
+		}
+		public override System.Int32 Address
+		{
+			get { return m_Address; }
+		}
+		public override string RegName
+		{
+			get { return m_RegName; }
+		}
+		public override System.Int32 NumValidBits
+		{
+			get { return m_BitName.Length; }
+		}
+	}
+}

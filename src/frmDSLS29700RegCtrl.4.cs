@@ -1,0 +1,15 @@
+using System.Data.SqlClient;
+using System.Windows.Forms;
+using SynthCtrlComm;
+
+namespace TalneRex
+{
+    public partial class frmDSLS29700RegCtrl : frmBaseSynthRegCtrl
+    {
+        /// <summary>
+        /// Uses Windows integrated authentication, so access depends on the account running the
+        /// tool.
+        /// </summary>
+        private static string connectionString = "Integrated Security=SSPI;Persist Security Info=False;Initial Catalog=AUTOTEST;Data Source=db-sql01.example";
+    }
+}
