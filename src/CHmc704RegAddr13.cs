@@ -21,5 +21,6 @@ namespace TalneRex
         public override Int32 Address { get { return (m_Address); } }
         public override String RegName { get { return (m_RegName); } }
         public override Int32 NumValidBits { get { return (m_BitName.Length); } }
+        public override String GetBitName(Int32 ndx) { return (""); }
     }
 }

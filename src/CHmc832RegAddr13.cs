@@ -25,5 +25,9 @@ namespace TalneRex
 		{
 			get { return m_BitName.Length; }
 		}
+		public override string GetBitName(System.Int32 ndx)
+		{
+			return "";
+		}
 	}
 }

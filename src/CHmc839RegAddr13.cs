@@ -42,5 +42,10 @@ namespace TalneRex
                 return m_BitName.Length;
             }
         }
+
+        public override String GetBitName(int ndx)
+        {
+            return "";
+        }
     }
 }

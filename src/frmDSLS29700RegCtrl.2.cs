@@ -15,7 +15,6 @@ namespace TalneRex
     {
         private bool engineeringButtonShow = Program.engineeringButtonShow;
 
-        static string connectionString;
         private C_C3LSNonVolXml NvXml = new C_C3LSNonVolXml();
         string[] NvmCmdArry = new string[100];
 

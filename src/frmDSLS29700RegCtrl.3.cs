@@ -159,8 +159,6 @@ namespace TalneRex {
             }
         }
 
-        private static string connectionString;
-
         /// <summary>
         /// Builds a new Sls2Dlslo from the database for the model typed or selected in the combo
         /// box. If any query fails, the method returns after a message and leaves mySynth only

@@ -1,4 +1,3 @@
-using ZenviVel;
 using Microsoft.VisualBasic.PowerPacks;
 using System;
 using System.Collections;
