@@ -31,6 +31,33 @@ namespace TalneRex
       public const byte VCXO23_IN_USE = 6;
       public const byte ALL_VCXOS = 7;
 
+      /// <summary>
+      /// The configMode values finishConfiguration sets.
+      /// </summary>
+      public static class SynthMode
+      {
+         public const int oscMode = 0;
+         public const int synth = 1;
+         public const int synthWLo = 2;
+         public const int synthWTwoTwentyEighty = 3;
+         public const int synthWTwoTwentyEightyLo = 4;
+      }
+
+      /// <summary>
+      /// The vcxoPathSettings values, by the VCXOs they use.
+      /// </summary>
+      public static class VcxoPathSettings
+      {
+         public const byte allFalse = BYPASS_MODE;
+         public const byte exactOneOsc1 = VCXO1_IN_USE;
+         public const byte exactOneOsc2 = VCXO2_IN_USE;
+         public const byte two1or2 = VCXO12_IN_USE;
+         public const byte exactOneOsc3 = VCXO3_IN_USE;
+         public const byte two1or3 = VCXO13_IN_USE;
+         public const byte two2or3 = VCXO23_IN_USE;
+         public const byte allTrue = ALL_VCXOS;
+      }
+
       #endregion
 
       #region Public Fields

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -366,6 +367,134 @@ namespace TalneRex
             txtBxTnrFreq13.Text = Convert.ToString(mySynth.parallelTnrFreqs[13]);
             txtBxTnrFreq14.Text = Convert.ToString(mySynth.parallelTnrFreqs[14]);
             txtBxTnrFreq15.Text = Convert.ToString(mySynth.parallelTnrFreqs[15]);
+        }
+
+        /// <summary>
+        /// The reverse of updateUiToMysynth: copies the controls and the page's extRefAdfSettings
+        /// and loLmx2592Settings into mySynth, then checks and finishes the configuration. Returns
+        /// false, after a message, when a field does not parse or the configuration is invalid.
+        /// </summary>
+        private bool saveAllParametersToMySynth()
+        {
+            mySynth.oscSynthFlag = rdBtnSetSynthMode.Checked;
+            mySynth.loActiveFlag = ckBxSetLoMode.Checked;
+            mySynth.parallelTuneFlag = ckBxSetParallelTuner.Checked;
+            mySynth.lmxMainTypeFlag = rdBtnSetLmx2595.Checked;
+
+            if (rdBtnSelBypass.Checked)
+                mySynth.vcxoPathSettings = Sls2Dlslo.VcxoPathSettings.allFalse;
+            else if (rdBtnSelAllVcxos.Checked)
+                mySynth.vcxoPathSettings = Sls2Dlslo.VcxoPathSettings.allTrue;
+            else if (rdBtnSelOneVcxo.Checked)
+                mySynth.vcxoPathSettings = rdBtnSelVcxo1.Checked ? Sls2Dlslo.VcxoPathSettings.exactOneOsc1 : (rdBtnSelVcxo2.Checked ? Sls2Dlslo.VcxoPathSettings.exactOneOsc2 : Sls2Dlslo.VcxoPathSettings.exactOneOsc3);
+            else if (rdBtnSelTwoVcxo.Checked)
+                mySynth.vcxoPathSettings = rdBtnSelVcxo1.Checked ? Sls2Dlslo.VcxoPathSettings.two1or2 : (rdBtnSelVcxo2.Checked ? Sls2Dlslo.VcxoPathSettings.two2or3 : Sls2Dlslo.VcxoPathSettings.two1or3);
+
+            mySynth.alarmPolarity = (short)(rdoBtnAlarmPolarity1.Checked ? 1 : 0);
+            mySynth.lmxLoInputSignal = rdBtnSharedVcxo.Checked;
+            mySynth.lmxMainSpurReducingDenomFlag = checkBoxEnableDenomPlusOne.Checked;
+            mySynth.lmxMainDoublerFlag = ckBxSetLmxDblr.Checked;
+            mySynth.lmxLoDoublerFlag = ckBxSetLmxLoDblr.Checked;
+            mySynth.lmxLoDitherFlag = ckBxSetLmxLoDither.Checked;
+
+            // External Reference and ADF Settings
+            mySynth.numOfExtRefs = (short)(cmBxExtRefSel.SelectedIndex + 1);
+            for (int extRefNum = 0; extRefNum < 8; extRefNum++)
+            {
+                Sls2Dlslo.AdfSettingsClass[] adfSettings = mySynth.extRefAdfSettings[extRefNum].adfSettings;
+                mySynth.extRefAdfSettings[extRefNum].extRef = extRefAdfSettings[extRefNum].extRef;
+                adfSettings[1].outputFreq = extRefAdfSettings[extRefNum].vcxo1Freq;
+                adfSettings[2].outputFreq = extRefAdfSettings[extRefNum].vcxo2Freq;
+                adfSettings[3].outputFreq = extRefAdfSettings[extRefNum].vcxo3Freq;
+                adfSettings[1].chgPmp = extRefAdfSettings[extRefNum].chgPmp1;
+                adfSettings[2].chgPmp = extRefAdfSettings[extRefNum].chgPmp2;
+                adfSettings[3].chgPmp = extRefAdfSettings[extRefNum].chgPmp3;
+                adfSettings[1].adfN = extRefAdfSettings[extRefNum].adfN1;
+                adfSettings[2].adfN = extRefAdfSettings[extRefNum].adfN2;
+                adfSettings[3].adfN = extRefAdfSettings[extRefNum].adfN3;
+                adfSettings[1].adfR = extRefAdfSettings[extRefNum].adfR1;
+                adfSettings[2].adfR = extRefAdfSettings[extRefNum].adfR2;
+                adfSettings[3].adfR = extRefAdfSettings[extRefNum].adfR3;
+            }
+
+            // LO Frequencies
+            mySynth.numOfLoFreqs = (short)(cmBxLoSel.SelectedIndex + 1);
+            for (int loFreqNum = 0; loFreqNum < mySynth.numOfLoFreqs; loFreqNum++)
+            {
+                mySynth.loLmx2592Settings[loFreqNum].freq = loLmx2592Settings[loFreqNum].freq;
+                mySynth.loLmx2592Settings[loFreqNum].power = loLmx2592Settings[loFreqNum].power;
+                mySynth.loLmx2592Settings[loFreqNum].chgPmp = loLmx2592Settings[loFreqNum].chgPmp;
+                mySynth.loLmx2592Settings[loFreqNum].chgPmpGain = loLmx2592Settings[loFreqNum].chgPmpGain;
+            }
+
+            // Bands 1-4 are read only when enabled; band 0 always is.
+            CheckBox[] bandEn = { ckBxBand1En, ckBxBand2En, ckBxBand3En, ckBxBand4En };
+            TextBox[] bandFreq = { txtBxSetLmxBandFreq1, txtBxSetLmxBandFreq2, txtBxSetLmxBandFreq3, txtBxSetLmxBandFreq4 };
+            TextBox[] bandPwr = { txtBxBand0Pwr, txtBxBand1Pwr, txtBxBand2Pwr, txtBxBand3Pwr, txtBxBand4Pwr };
+            TextBox[] bandCp = { txtBxBand0Cp, txtBxBand1Cp, txtBxBand2Cp, txtBxBand3Cp, txtBxBand4Cp };
+            TextBox[] tnrFreq = { txtBxTnrFreq0, txtBxTnrFreq1, txtBxTnrFreq2, txtBxTnrFreq3, txtBxTnrFreq4, txtBxTnrFreq5, txtBxTnrFreq6, txtBxTnrFreq7,
+                                  txtBxTnrFreq8, txtBxTnrFreq9, txtBxTnrFreq10, txtBxTnrFreq11, txtBxTnrFreq12, txtBxTnrFreq13, txtBxTnrFreq14, txtBxTnrFreq15 };
+            try
+            {
+                // Min, max and band frequencies are shown in MHz, the step size in Hz.
+                mySynth.minFrequency = Convert.ToInt64(Convert.ToDouble(txtBxSetMinFreq.Text) * 1e6);
+                mySynth.maxFrequency = Convert.ToInt64(Convert.ToDouble(txtBxSetMaxFreq.Text) * 1e6);
+                mySynth.stepSize = long.Parse(txtBxSetStepSize.Text);
+                mySynth.mashSeed = long.Parse(txtBxSetMashSeed.Text);
+                mySynth.mainLmxBandSettings[0].power = short.Parse(bandPwr[0].Text);
+                mySynth.mainLmxBandSettings[0].chgPmp = short.Parse(bandCp[0].Text);
+                for (int bandNum = 1; bandNum < 5; bandNum++)
+                {
+                    mySynth.innerBandFreqsEnabled[bandNum - 1] = bandEn[bandNum - 1].Checked;
+                    if (bandEn[bandNum - 1].Checked)
+                    {
+                        mySynth.innerBandFreqs[bandNum - 1] = Convert.ToInt64(Convert.ToDouble(bandFreq[bandNum - 1].Text) * 1e6);
+                        mySynth.mainLmxBandSettings[bandNum].power = short.Parse(bandPwr[bandNum].Text);
+                        mySynth.mainLmxBandSettings[bandNum].chgPmp = short.Parse(bandCp[bandNum].Text);
+                    }
+                }
+                mySynth.lmxLoMult = short.Parse(txtBxSetLoMultiplier.Text);
+                mySynth.lmxLoMashSeed = long.Parse(txtBxSetLoMashSeed.Text);
+                for (int tnrNum = 0; tnrNum < 16; tnrNum++)
+                    mySynth.parallelTnrFreqs[tnrNum] = long.Parse(tnrFreq[tnrNum].Text);
+            }
+            catch
+            {
+                MessageBox.Show("Invalid setting, the unit was not configured.");
+                return false;
+            }
+
+            if (mySynth.parallelTuneFlag)
+                mySynth.setParallelMinMaxStep();
+
+            List<string> errors = mySynth.checkForInvalidConfiguration();
+            if (errors.Count != 0)
+            {
+                MessageBox.Show(string.Join("\r\n", errors), "Invalid configuration");
+                return false;
+            }
+
+            mySynth.finishConfiguration();
+            return true;
+        }
+
+        private void updateModelsFromSqlDb()
+        {
+            Sls2Dsls2Shared.updateModelsFromSqlDb(cmBoxLoadModels, connectionString, firmwareNumber);
+        }
+
+        private void initMySynthFromDb()
+        {
+            mySynth = Sls2Dsls2Shared.initMySynthFromDb(connectionString, cmBoxLoadModels.Text);
+        }
+
+        /// <summary>
+        /// As on frmSLS2Engineering, the model ID box names the model sent in "$Z". The page has no
+        /// serial number box, so no "$Y" is sent.
+        /// </summary>
+        private void sendSynthConfigCmds()
+        {
+            Sls2Dsls2Shared.sendSynthConfigCmds(RegCtrlTxQ, mySynth, "", txtBxModelId.Text);
         }
         private void cmBoxLoadModels_SelectedIndexChanged(object sender, EventArgs e)
         {

@@ -1,10 +1,51 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace TalneRex
 {
     public partial class Sls2Dsls2EngPage : TalneRex.frmBaseSynthRegCtrl
     {
+        // The synthesizer of the loaded model, rebuilt from the controls by Configure.
+        Sls2Dlslo mySynth;
+        // The reference and LO slots the radio buttons select; Set saves the fields into them.
+        private extRefAdfSettingsStruct[] extRefAdfSettings = new extRefAdfSettingsStruct[8];
+        private loLmx2592SettingsStruct[] loLmx2592Settings = new loLmx2592SettingsStruct[8];
+
+        private string connectionString;
+        // Only models whose FirmwareNumber contains this number are listed.
+        private string firmwareNumber;
+
+        // cmbBxUnits index the LO frequency value is in (2 = MHz), and the value last sent or
+        // rescaled.
+        private int UnitsSel = 2;
+        private decimal CurNumUpDnLoFrqVal;
+
+        // Set while a reference or LO field holds an edit not saved into its slot.
+        private bool flashExtRefButton;
+        private bool flashLoButton;
+
+        // Configuration progress: the bar fills as the queue drains, then holds full until
+        // configEndTime.
+        private bool fillProgressBar;
+        private bool holdCompletePrgBar;
+        private DateTime configEndTime;
+        private int totalCommandsInQueue;
+
+        public Sls2Dsls2EngPage(ref Queue<string> TxQ, string connectionStr, string firmwareNumber)
+        {
+            InitializeComponent();
+            connectionString = connectionStr;
+            this.firmwareNumber = firmwareNumber;
+            RegCtrlTxQ = TxQ;
+            // One reference and one LO leave buttons 2-8 of both groups disabled; the reset then
+            // loads the default settings.
+            cmBxExtRefSel.SelectedIndex = 0;
+            cmBxLoSel.SelectedIndex = 0;
+            resetUiToInit();
+            CurNumUpDnLoFrqVal = numUpDwnFreq.Value;
+        }
+
         private void cmBxExtRefSel_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Same order as for the LO buttons: enable first, then disable, so the disable pass
@@ -353,6 +394,28 @@ namespace TalneRex
         {
             if (rdBtnLoFreq8.Checked == true)
                 UpdateLoFreqSettings(7);
+        }
+
+        /// <summary>
+        /// The twin of EnableLoFreqs for the reference buttons: with n references selected,
+        /// buttons 2 to n are enabled.
+        /// </summary>
+        private void EnableExtRefFreqs()
+        {
+            for (int i = 2; i <= cmBxExtRefSel.SelectedIndex + 1; i++)
+                grpBxExtRefSel.Controls["rdBtnSelExtRef" + i].Enabled = true;
+        }
+
+        /// <summary>
+        /// The twin of DisableLoFreqs: buttons above the selected count are disabled. With no
+        /// selection the buttons stay as they were.
+        /// </summary>
+        private void DisableExtRefFreqs()
+        {
+            if (cmBxExtRefSel.SelectedIndex < 0)
+                return;
+            for (int i = cmBxExtRefSel.SelectedIndex + 2; i <= 8; i++)
+                grpBxExtRefSel.Controls["rdBtnSelExtRef" + i].Enabled = false;
         }
 
         private void EnableLoFreqs()

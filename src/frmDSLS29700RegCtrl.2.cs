@@ -814,44 +814,12 @@ namespace TalneRex
 
         }
         /// <summary>
-        /// Loads every row of SLS2_Main and lists only models whose FirmwareNumber contains
-        /// "219679". That is the same number passed to the engineering page.
+        /// Lists the models whose FirmwareNumber contains "219679", the same number passed to the
+        /// engineering page.
         /// </summary>
         private void updateModelsFromSqlDb()
         {
-            string _strQuery = "SELECT * FROM SLS2_Main;";
-            AutoCompleteStringCollection autoModelIdList = new AutoCompleteStringCollection();
-            myDataTable = new DataTable();
-
-            try
-            {
-                // Connect and pull data
-                SqlSvr.SqlSvr.FillDataTable(myDataTable, connectionString, _strQuery);
-            }
-            catch
-            {
-                // On a database error the method returns before clearing the list, so the previous
-                // model list stays in place.
-                MessageBox.Show("Error connecting to the database, check your network connection.");
-                return;
-            }
-            cmboBxNvModel.Items.Clear();
-            int nrow = myDataTable.Rows.Count;
-            // With no rows the list stays empty, and the autocomplete source is left as it was.
-            if (nrow != 0) // if the data table has information
-            {
-                for (int i = 0; i < nrow; i++)
-                {
-
-                    if (myDataTable.Rows[i]["FirmwareNumber"].ToString().Contains("219679"))
-                    {
-                        cmboBxNvModel.Items.Add(myDataTable.Rows[i]["ModelId"].ToString());
-                        autoModelIdList.Add(myDataTable.Rows[i]["ModelId"].ToString());
-                    }
-                }
-                cmboBxNvModel.AutoCompleteCustomSource = autoModelIdList;
-            }
-
+            Sls2Dsls2Shared.updateModelsFromSqlDb(cmboBxNvModel, connectionString, "219679");
         }
 
         #region "Ideas Not Integrated"
