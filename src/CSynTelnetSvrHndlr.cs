@@ -86,6 +86,20 @@ namespace TalneRex
         {
             get { return true; }
         }
+
+        /// <summary>
+        /// The listener stays up for the next Open; only the sending stops.
+        /// </summary>
+        public override void Close()
+        {
+            SynComTimer.Enabled = false;
+            TxQ.Clear();
+        }
+
+        public override void Open()
+        {
+            SynComTimer.Enabled = true;
+        }
         
 
         // This is the call back function, which will be invoked when a client is connected

@@ -291,7 +291,7 @@ namespace TalneRex
                 this.numUpDnStrtFrq.Value = 10000000;
                 this.numUpDnStopFrq.Value = 20000000000;
             }
-            else if (this.cmbBxSynSel.SelectedItem.ToString() == "VBIM (COM USB)")
+            else if (this.cmbBxSynSel.SelectedItem.ToString() == "VBIM (COM 9700)")
             {
                 this.numUpDnStrtFrq.Value = 10000000;
                 this.numUpDnStopFrq.Value = 15000000000;

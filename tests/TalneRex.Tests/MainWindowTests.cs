@@ -1,0 +1,112 @@
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using Xunit;
+
+namespace TalneRex.Tests
+{
+    public class MainWindowTests
+    {
+        static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        [Fact]
+        public void TelnetFrequencySetReachesConnectedClient()
+        {
+            using (frmTunerMain main = new frmTunerMain())
+            {
+                main.Show();
+                main.Connect("UWB3 (COM TELNET)", "/dev/ttySCOM1", "A");
+                // The handler listens on the first address of this machine's host name.
+                IPAddress host = Dns.GetHostEntry(Dns.GetHostName()).AddressList[0];
+                using (TcpClient client = new TcpClient(host.ToString(), 23))
+                {
+                    NetworkStream ns = client.GetStream();
+                    ns.ReadTimeout = 5000;
+                    StringBuilder welcome = new StringBuilder();
+                    while (!welcome.ToString().EndsWith("\n\r"))
+                        welcome.Append((char)ns.ReadByte());
+                    Find<NumericUpDown>(main, "numUpDnFreq").Value = 1500000000;
+                    Find<Button>(main, "btnSetFreq").PerformClick();
+
+                    StringBuilder frame = new StringBuilder();
+                    while (frame.Length < 18)
+                        frame.Append((char)ns.ReadByte());
+                    Assert.Equal("{AH001500000000}k\0", frame.ToString());
+                }
+                main.Connect("Generic (COM 9700)", "NONE", "A");
+            }
+        }
+
+        [Fact]
+        public void RegisterWindowOfConnectedTypeShowsRepliesAndQueuesSend()
+        {
+            Program.registerTabShow = true;
+            try
+            {
+                using (frmTunerMain main = new frmTunerMain())
+                {
+                    main.Show();
+                    main.Connect("CFSX (COM 9700)", "NONE", "A");
+                    TabControl pages = Find<TabControl>(main, "tbCtrlMain");
+                    pages.SelectedTab = pages.TabPages["tbPgRegisters"];
+                    Find<Button>(main, "btnRegCtrl").PerformClick();
+                    frmBaseSynthRegCtrl reg = (frmBaseSynthRegCtrl)typeof(frmTunerMain)
+                        .GetField("RegCtrl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+                    Assert.True(reg.Visible);
+
+                    reg.frmRegCtrl_SerRcv(null, new SynRcvEventArgs { RcvData = "{A?P00000105}X" });
+                    Assert.True(Find<CheckBox>(reg, "chkBxTbPg1Bit0").Checked);
+                    Assert.False(Find<CheckBox>(reg, "chkBxTbPg1Bit1").Checked);
+                    Assert.True(Find<CheckBox>(reg, "chkBxTbPg1Bit8").Checked);
+
+                    // The refresh of the first show locks Send until its countdown on the window's timer ends.
+                    Button send = Find<Button>(reg, "btnSend");
+                    for (int i = 0; i < 100 && !send.Enabled; i++)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(50);
+                    }
+                    CBaseSynComHndlr.TxQ.Clear();
+                    Find<CheckBox>(reg, "chkBxTbPg1Bit8").Checked = false;
+                    send.PerformClick();
+                    Assert.Equal("P00000005", CBaseSynComHndlr.TxQ.Peek());
+
+                    main.Connect("Generic (COM 9700)", "NONE", "A");
+                    Assert.True(reg.IsDisposed);
+                    Assert.False(Find<Button>(main, "btnRegCtrl").Enabled);
+                }
+            }
+            finally
+            {
+                Program.registerTabShow = false;
+            }
+        }
+
+        [Fact]
+        public void RegisterPageOnlyWithEngineeringOrTechnicianArgument()
+        {
+            using (frmTunerMain main = new frmTunerMain())
+                Assert.Single(Find<TabControl>(main, "tbCtrlMain").TabPages);
+        }
+
+        [Fact]
+        public void ComSelRefusesPortThatDoesNotSuitType()
+        {
+            using (frmComSel sel = new frmComSel())
+            {
+                MethodInfo valid = typeof(frmComSel).GetMethod("IsComSelValid", BindingFlags.NonPublic | BindingFlags.Instance);
+                ComboBox port = Find<ComboBox>(sel, "cmbBxComPort"), type = Find<ComboBox>(sel, "cmbBxSynSel");
+                port.SelectedItem = "0x378 - LPT1";
+                type.SelectedItem = "3RS (COM 9700)";
+                Assert.False((bool)valid.Invoke(sel, null));
+                type.SelectedItem = "BTE (9600 BCD)";
+                Assert.True((bool)valid.Invoke(sel, null));
+            }
+        }
+    }
+}
