@@ -9,6 +9,6 @@ namespace TalneRex
         /// Uses Windows integrated authentication, so access depends on the account running the
         /// tool.
         /// </summary>
-        private static string connectionString = "Integrated Security=SSPI;Persist Security Info=False;Initial Catalog=AUTOTEST;Data Source=db-sql01.example";
+        private static string connectionString = System.Configuration.ConfigurationManager.ConnectionStrings["Dsls2Autotest"].ConnectionString;
     }
 }

@@ -10,6 +10,6 @@ namespace TalneRex
 		/// Integrated Security=SSPI makes the connection log on with the Windows identity of the
 		/// running process, so this string carries no user name or password.
 		/// </summary>
-		private static string connectionString = "Integrated Security=SSPI;" + "Persist Security Info=False;" + "Initial Catalog=AUTOTEST;" + "Data Source=db-server.example";
+		private static string connectionString = System.Configuration.ConfigurationManager.ConnectionStrings["Sls2Autotest"].ConnectionString;
 	}
 }
