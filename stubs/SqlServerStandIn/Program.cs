@@ -55,7 +55,10 @@ class Session(NetworkStream net, SqliteConnection db)
                 Send();
             }
         }
-        catch (Exception e) when (e is EndOfStreamException || e is IOException) { }
+        catch (Exception e)
+        {
+            if (!(e is EndOfStreamException || e is IOException)) Console.WriteLine(e);
+        }
         finally
         {
             lock (db) if (tranId != 0) Exec(db, "ROLLBACK");
