@@ -1,0 +1,59 @@
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace TalneRex.Tests
+{
+    public class Sls2Dsls2EngPageTests : IClassFixture<SqlStandIn>
+    {
+        static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        [Fact]
+        public void LoadedModelFillsControlsAndConfigureQueuesItsConfiguration()
+        {
+            // The DSLS2 window's connection string and firmware number, as its engineering button passes them.
+            string connStr = ConfigurationManager.ConnectionStrings["Dsls2Autotest"].ConnectionString;
+            // Each test class starts its own stand-in, so pooled connections to an earlier one are dropped.
+            SqlConnection.ClearAllPools();
+            using (Sls2Dsls2EngPage page = new Sls2Dsls2EngPage(ref CBaseSynComHndlr.TxQ, connStr, "219679"))
+            {
+                page.Show();
+                ComboBox models = Find<ComboBox>(page, "cmBoxLoadModels");
+                Assert.Equal(new object[] { "DSLS2-EXAMPLE" }, models.Items.Cast<object>());
+                models.SelectedIndex = 0;
+                Assert.True(Find<CheckBox>(page, "ckBxSetParallelTuner").Checked);
+                Assert.True(Find<RadioButton>(page, "rdBtnSelAllVcxos").Checked);
+                Assert.Equal("2000", Find<TextBox>(page, "txtBxSetMinFreq").Text);
+                Assert.Equal("5000 MHz", Find<RadioButton>(page, "rdBtnLoFreq1").Text);
+                Assert.Equal("31", Find<TextBox>(page, "txtBxLoPower").Text);
+
+                // Configure rebuilds the synthesizer from the controls and checks it: the example's
+                // band charge pump 15 is no LMX2594 code, so band 0 is set to 7 here. With the model
+                // ID typed in, it then queues what the DSLS2 window queues for the model.
+                Find<TextBox>(page, "txtBxBand0Cp").Text = "7";
+                Find<TextBox>(page, "txtBxModelId").Text = "DSLS2-EXAMPLE";
+                CBaseSynComHndlr.TxQ.Clear();
+                Find<Button>(page, "btnConfigureUnit").PerformClick();
+                List<string> sent = CBaseSynComHndlr.TxQ.ToList();
+                CBaseSynComHndlr.TxQ.Clear();
+                Assert.Equal(new[] { "$ERS", "$MOD4", "$C0,0,000010000000", "$C0,1,020000000000", "$ZDSLS2-EXAMPLE",
+                    "$C0,0,002000000000", "$C0,1,008000000000", "$C0,2,000400000000" }, sent.Take(8));
+                Assert.Equal("$R", sent.Last());
+                Sls2Dsls2Shared.sendSynthConfigCmds(CBaseSynComHndlr.TxQ, Sls2Dsls2Shared.initMySynthFromDb(connStr, "DSLS2-EXAMPLE"), "", "DSLS2-EXAMPLE");
+                Assert.Equal(CBaseSynComHndlr.TxQ.Select(c => c == "$C3,0,C,15" ? "$C3,0,C,7" : c), sent);
+
+                CBaseSynComHndlr.TxQ.Clear();
+                Find<Button>(page, "btnSendFreq").PerformClick();
+                Assert.Equal(new[] { "$LOU1", "$LOH001000000000" }, CBaseSynComHndlr.TxQ.ToArray());
+                CBaseSynComHndlr.TxQ.Clear();
+            }
+            SqlConnection.ClearAllPools();
+        }
+    }
+}
