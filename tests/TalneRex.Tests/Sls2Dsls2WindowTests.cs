@@ -1,0 +1,86 @@
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.VisualBasic.PowerPacks;
+using Xunit;
+
+namespace TalneRex.Tests
+{
+    public class Sls2Dsls2WindowTests
+    {
+        static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        static void WaitForSend(Form reg)
+        {
+            Button send = Find<Button>(reg, "btnSend");
+            for (int i = 0; i < 100 && !send.Enabled; i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
+        }
+
+        [Fact]
+        public void Sls2WindowShowsRepliesAndQueuesSend()
+        {
+            CBaseSynComHndlr.TxQ.Clear();
+            frmSLS29700RegCtrl reg = new frmSLS29700RegCtrl(ref CBaseSynComHndlr.TxQ);
+            try
+            {
+                reg.Show();
+                TabControl tabs = Find<TabControl>(reg, "tbCtrlRegs");
+                tabs.SelectedTab = tabs.TabPages["tbPg2Lmx2594Pll"];
+                ComboBox addr = Find<ComboBox>(reg, "cmbBxTbPg2Addr");
+                addr.SelectedIndex = addr.Items.Count - 1;
+                Assert.Equal(new[] { "?P000", "?P100", "?P270", "?D" }, CBaseSynComHndlr.TxQ.ToArray());
+
+                reg.frmRegCtrl_SerRcv(null, new SynRcvEventArgs { RcvData = "{A?P2700000A5}X" });
+                reg.frmRegCtrl_SerRcv(null, new SynRcvEventArgs { RcvData = "{A?D,3,1,0,1,0,5}X" });
+                Assert.True(Find<CheckBox>(reg, "chkBxtbPg2Bit0").Checked);
+                Assert.False(Find<CheckBox>(reg, "chkBxtbPg2Bit1").Checked);
+                Assert.True(Find<CheckBox>(reg, "chkBxtbPg2Bit7").Checked);
+                Assert.True(Find<CheckBox>(reg, "grpBxTbPg4BandSelBit2").Checked);
+                Assert.True(Find<CheckBox>(reg, "chkBxTbPg4PllEnBit0").Checked);
+                Assert.Equal(FillStyle.Solid, ((OvalShape)typeof(frmSLS29700RegCtrl)
+                    .GetField("ovlShpLmx2594", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(reg)).FillStyle);
+
+                WaitForSend(reg);
+                CBaseSynComHndlr.TxQ.Clear();
+                Find<Button>(reg, "btnSend").PerformClick();
+                Assert.Equal("P27000A5", CBaseSynComHndlr.TxQ.Peek());
+            }
+            finally
+            {
+                CBaseSynComHndlr.SynRcv -= reg.frmRegCtrl_SerRcv;
+                reg.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Sls2EngineeringButtonOpensEngineeringPage()
+        {
+            Program.engineeringButtonShow = true;
+            frmSLS29700RegCtrl reg = new frmSLS29700RegCtrl(ref CBaseSynComHndlr.TxQ);
+            try
+            {
+                reg.Show();
+                TabControl tabs = Find<TabControl>(reg, "tbCtrlRegs");
+                tabs.SelectedTab = tabs.TabPages["tbPg5UnitInfo"];
+                Find<Button>(reg, "btnEngineeringPg").PerformClick();
+                Form eng = (Form)typeof(frmSLS29700RegCtrl)
+                    .GetField("EngineeringPg", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(reg);
+                Assert.IsType<frmSLS2Engineering>(eng);
+                Assert.True(eng.Visible);
+                eng.Dispose();
+            }
+            finally
+            {
+                Program.engineeringButtonShow = false;
+                CBaseSynComHndlr.SynRcv -= reg.frmRegCtrl_SerRcv;
+                reg.Dispose();
+            }
+        }
+    }
+}
