@@ -374,9 +374,7 @@ namespace TalneRex
         /// </summary>
         private void updateLosDataGrid()
         {
-            // Clear current data and refresh. Auto-sizing stays off until the columns are back:
-            // under Mono the new-row placeholder keeps no cells and a sized column reads them.
-            dataGridLoFreqs.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
+            // Clear current data and refresh
             dataGridLoFreqs.Columns.Clear();
 
             // Add all the columns back in
