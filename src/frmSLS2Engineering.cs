@@ -374,7 +374,9 @@ namespace TalneRex
         /// </summary>
         private void updateLosDataGrid()
         {
-            // Clear current data and refresh
+            // Clear current data and refresh. Autosizing is off while the columns change: Mono's
+            // DataGridView throws when a column is added with AllCells on.
+            dataGridLoFreqs.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
             dataGridLoFreqs.Columns.Clear();
 
             // Add all the columns back in
