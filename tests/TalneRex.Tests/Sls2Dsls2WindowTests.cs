@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.PowerPacks;
@@ -43,13 +44,48 @@ namespace TalneRex.Tests
                 Assert.True(Find<CheckBox>(reg, "chkBxtbPg2Bit7").Checked);
                 Assert.True(Find<CheckBox>(reg, "grpBxTbPg4BandSelBit2").Checked);
                 Assert.True(Find<CheckBox>(reg, "chkBxTbPg4PllEnBit0").Checked);
-                Assert.Equal(FillStyle.Solid, ((OvalShape)typeof(frmSLS29700RegCtrl)
-                    .GetField("ovlShpLmx2594", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(reg)).FillStyle);
+                Assert.Equal(Color.Green, ((OvalShape)typeof(frmSLS29700RegCtrl)
+                    .GetField("ovlShpLmx2594", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(reg)).FillColor);
 
                 WaitForSend(reg);
                 CBaseSynComHndlr.TxQ.Clear();
                 Find<Button>(reg, "btnSend").PerformClick();
                 Assert.Equal("P27000A5", CBaseSynComHndlr.TxQ.Peek());
+            }
+            finally
+            {
+                CBaseSynComHndlr.SynRcv -= reg.frmRegCtrl_SerRcv;
+                reg.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Dsls2WindowShowsRepliesAndQueuesSend()
+        {
+            CBaseSynComHndlr.TxQ.Clear();
+            frmDSLS29700RegCtrl reg = new frmDSLS29700RegCtrl(ref CBaseSynComHndlr.TxQ);
+            try
+            {
+                reg.Show();
+                TabControl tabs = Find<TabControl>(reg, "tbCtrlRegs");
+                tabs.SelectedTab = tabs.TabPages["tbPg1Lmx2592Pll"];
+                ComboBox addr = Find<ComboBox>(reg, "cmbBxTbPg1Addr");
+                addr.SelectedIndex = addr.Items.Count - 1;
+                Assert.Equal(new[] { "?P000", "?P140", "?P200", "?D" }, CBaseSynComHndlr.TxQ.ToArray());
+
+                reg.frmRegCtrl_SerRcv(null, new SynRcvEventArgs { RcvData = "{A?P1400000A5}X" });
+                reg.frmRegCtrl_SerRcv(null, new SynRcvEventArgs { RcvData = "{A?D,1,0,1,0,0,2}X" });
+                Assert.True(Find<CheckBox>(reg, "chkBxTbPg1Bit0").Checked);
+                Assert.False(Find<CheckBox>(reg, "chkBxTbPg1Bit1").Checked);
+                Assert.True(Find<CheckBox>(reg, "chkBxTbPg1Bit7").Checked);
+                Assert.True(Find<CheckBox>(reg, "grpBxTbPg4BandSelBit0").Checked);
+                Assert.True(Find<CheckBox>(reg, "chkBxTbPg4PllEnBit1").Checked);
+
+                // The window unlocks once the handler has taken every queued query.
+                CBaseSynComHndlr.TxQ.Clear();
+                WaitForSend(reg);
+                Find<Button>(reg, "btnSend").PerformClick();
+                Assert.Equal("P14000A5", CBaseSynComHndlr.TxQ.Peek());
             }
             finally
             {
