@@ -172,7 +172,7 @@ namespace TalneRex
             this.tbCtrlRegs.Name = "tbCtrlRegs";
             this.tbCtrlRegs.SelectedIndex = 0;
             this.tbCtrlRegs.Size = new Size(459, 499);
-            this.tbPg1Adf4106FineLpDiv = CreateTbPg("tbPg1Adf4106FineLpDiv", 0, "ADF4106");
+            this.tbPg1Adf4106FineLpDiv = CreateTbPg("tbPg1Adf4106FineLpDiv", 0, "ADF4106 Loop");
             this.tbPg6Hmc832FineRefPll = CreateTbPg("tbPg6Hmc832FineRefPll", 1, "HMC832 Ref");
             this.tbPg2Hmc704FineLpPll = CreateTbPg("tbPg2Hmc704FineLpPll", 2, "HMC704 Loop");
             this.tbPg6Adf4002RefPll = CreateTbPg("tbPg6Adf4002RefPll", 3, "ADF4002");
