@@ -1,0 +1,129 @@
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.VisualBasic.PowerPacks;
+using TalneRex;
+using Xunit;
+
+// The BFS and EFS register windows, created as the main window creates them; they share the
+// handler's static queue and reply event, so these tests run one at a time.
+[Collection("serial")]
+public class BfsEfsWindowTests
+{
+    static T Ctl<T>(Form Frm, string Name) where T : Control
+    {
+        return (T)Frm.Controls.Find(Name, true)[0];
+    }
+
+    static void Reply(frmBaseSynthRegCtrl Frm, string RcvData)
+    {
+        Frm.frmRegCtrl_SerRcv(null, new SynRcvEventArgs { RcvData = RcvData });
+    }
+
+    static void Close(frmBaseSynthRegCtrl Frm)
+    {
+        CBaseSynComHndlr.SynRcv -= Frm.frmRegCtrl_SerRcv;
+        Frm.Dispose();
+    }
+
+    [Fact]
+    public void Bfs_RefreshQueuesQueries_DiscreteReplyFillsPage()
+    {
+        CBaseSynComHndlr.TxQ.Clear();
+        frmBFS9700RegCtrl Frm = new frmBFS9700RegCtrl(ref CBaseSynComHndlr.TxQ);
+        try
+        {
+            Frm.Show();
+            Ctl<Button>(Frm, "btnRefresh").PerformClick();
+            Assert.Equal(new[] { "?P00", "?P10", "?P20", "?P30", "?P40", "?P50", "?P60", "?D", "?Q" }, CBaseSynComHndlr.TxQ.ToArray());
+
+            // gain 5, fine gain 2, divider 2, stop 9, U4A, T, alarms A4
+            Reply(Frm, "{A?D,5,2,2,9,1,1,A4}C");
+            Assert.True(Ctl<CheckBox>(Frm, "chkBxTbPg4GainBit2").Checked);
+            Assert.False(Ctl<CheckBox>(Frm, "chkBxTbPg4GainBit1").Checked);
+            Assert.True(Ctl<CheckBox>(Frm, "chkBxTbPg4FineGainBit1").Checked);
+            Assert.True(Ctl<CheckBox>(Frm, "chkBxTbPg4DivBit1").Checked);
+            Assert.Equal(4M, Ctl<NumericUpDown>(Frm, "numUpDwnDivRatio").Value);
+            Assert.True(Ctl<CheckBox>(Frm, "chkBxTbPg4StopBit3").Checked);
+            Assert.True(Ctl<CheckBox>(Frm, "chkBxTbPg4U4A").Checked);
+            Assert.False(Ctl<CheckBox>(Frm, "chkBxTbPg4U3A").Checked);
+            Assert.True(Ctl<CheckBox>(Frm, "chkBxTbPg4TBit0").Checked);
+            OvalShape IfLo = (OvalShape)typeof(frmBFS9700RegCtrl).GetField("ovlShpIfLoAlm", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Frm);
+            Assert.Equal(Color.Green, IfLo.FillColor);
+        }
+        finally
+        {
+            Close(Frm);
+        }
+    }
+
+    [Fact]
+    public void Bfs_SendOnDiscretes_QueuesDiscretesAndReference()
+    {
+        CBaseSynComHndlr.TxQ.Clear();
+        frmBFS9700RegCtrl Frm = new frmBFS9700RegCtrl(ref CBaseSynComHndlr.TxQ);
+        try
+        {
+            Frm.Show();
+            Ctl<TabControl>(Frm, "tbCtrlRegs").SelectedTab = Ctl<TabPage>(Frm, "tbPg4Discretes");
+            Ctl<CheckBox>(Frm, "chkBxTbPg4GainBit1").Checked = true;
+            Ctl<CheckBox>(Frm, "chkBxTbPg4StopBit3").Checked = true;
+            Ctl<CheckBox>(Frm, "chkBxTbPg4U4A").Checked = true;
+            Ctl<CheckBox>(Frm, "grpBxTbPg5Ref4M").Checked = true;
+            Ctl<Button>(Frm, "btnSend").PerformClick();
+            Assert.Equal("D,2,0,0,8,1,0", CBaseSynComHndlr.TxQ.Dequeue());
+            Assert.Equal("Q,000004000000", CBaseSynComHndlr.TxQ.Dequeue());
+        }
+        finally
+        {
+            Close(Frm);
+        }
+    }
+
+    [Fact]
+    public void Efs_RefreshQueuesQueries_PllReplyFillsItsPage()
+    {
+        CBaseSynComHndlr.TxQ.Clear();
+        frmEFS9700RegCtrl Frm = new frmEFS9700RegCtrl(ref CBaseSynComHndlr.TxQ);
+        try
+        {
+            Frm.Show();
+            Ctl<Button>(Frm, "btnRefresh").PerformClick();
+            Assert.Equal(new[] { "?P00", "?P10", "?P20", "?P40", "?P50", "?P60", "?P6C", "?D",
+                "?C0,0", "?C0,1", "?C0,2", "?C1,0", "?C1,1", "?Q", "?Z", "?Y" }, CBaseSynComHndlr.TxQ.ToArray());
+
+            // PLL 1 is the HMC832 fine reference page (page 7), register 0
+            Reply(Frm, "{A?P10000021}C");
+            Assert.True(Ctl<CheckBox>(Frm, "chkBxtbPg7Bit0").Checked);
+            Assert.False(Ctl<CheckBox>(Frm, "chkBxtbPg7Bit1").Checked);
+            Assert.True(Ctl<CheckBox>(Frm, "chkBxtbPg7Bit5").Checked);
+        }
+        finally
+        {
+            Close(Frm);
+        }
+    }
+
+    [Fact]
+    public void Efs_SendOnUnitInfo_QueuesFrequencyKValueAndRegisterC()
+    {
+        CBaseSynComHndlr.TxQ.Clear();
+        frmEFS9700RegCtrl Frm = new frmEFS9700RegCtrl(ref CBaseSynComHndlr.TxQ);
+        try
+        {
+            Frm.Show();
+            Ctl<TabControl>(Frm, "tbCtrlRegs").SelectedTab = Ctl<TabPage>(Frm, "tbPg5UnitInfo");
+            Ctl<NumericUpDown>(Frm, "numUpDnNvMaxFreq").Value = 20000000000M;
+            Ctl<ComboBox>(Frm, "cmbBxTbPg5kVal").SelectedIndex = 2;
+            Ctl<NumericUpDown>(Frm, "numUpDnNvRegC").Value = 0xABCDEF;
+            Ctl<Button>(Frm, "btnSend").PerformClick();
+            Assert.Equal(new[] { "C0,0,000000000000", "C0,1,020000000000", "C0,2,000000000000", "C1,0,000000000004",
+                "C1,1,000000000000", "Y", "Z", "P6CABCDEF" }, CBaseSynComHndlr.TxQ.Take(8).ToArray());
+        }
+        finally
+        {
+            Close(Frm);
+        }
+    }
+}
