@@ -6,9 +6,7 @@ using Microsoft.VisualBasic.PowerPacks;
 using TalneRex;
 using Xunit;
 
-// The BFS and EFS register windows, created as the main window creates them; they share the
-// handler's static queue and reply event, so these tests run one at a time.
-[Collection("serial")]
+// The BFS and EFS register windows, created as the main window creates them.
 public class BfsEfsWindowTests
 {
     static T Ctl<T>(Form Frm, string Name) where T : Control
