@@ -335,9 +335,8 @@ public partial class frmEFS9700RegCtrl : frmBaseSynthRegCtrl
         try
         {
             string[] StrArray = Resp.Split(new char[] { ',' });
-            // Eleven fields (indexes 0 to 10) are read below, so a reply with exactly 10 fields
-            // passes this check and then throws at StrArray[10]; the catch shows that exception.
-            if (StrArray.Length < 10)
+            // Eleven fields (indexes 0 to 10) are read below.
+            if (StrArray.Length < 11)
             {
                 MessageBox.Show("Error, Expected more data", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;

@@ -113,6 +113,12 @@ namespace TalneRex
                 case "UWB3 (COM USB)":
                 case "UWB3 (COM TELNET)":
                     return new frmUwb3RegCtrl(ref CBaseSynComHndlr.TxQ);
+                case "BFS (COM 9700)":
+                case "BFS (COM USB)":
+                    return new frmBFS9700RegCtrl(ref CBaseSynComHndlr.TxQ);
+                case "EFS (COM 9700)":
+                case "EFS (COM USB)":
+                    return new frmEFS9700RegCtrl(ref CBaseSynComHndlr.TxQ);
                 default:
                     return null;
             }
