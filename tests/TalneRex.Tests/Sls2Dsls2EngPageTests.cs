@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -15,15 +16,23 @@ namespace TalneRex.Tests
         }
 
         [Fact]
-        public void LoadedModelFillsControlsAndConfigureQueuesItsConfiguration()
+        public void EngineeringPageLoadsModelAndQueuesItsConfiguration()
         {
-            // The DSLS2 window's connection string and firmware number, as its engineering button passes them.
-            string connStr = ConfigurationManager.ConnectionStrings["Dsls2Autotest"].ConnectionString;
             // Each test class starts its own stand-in, so pooled connections to an earlier one are dropped.
             SqlConnection.ClearAllPools();
-            using (Sls2Dsls2EngPage page = new Sls2Dsls2EngPage(ref CBaseSynComHndlr.TxQ, connStr, "219679"))
+            Program.engineeringButtonShow = true;
+            frmDSLS29700RegCtrl reg = new frmDSLS29700RegCtrl(ref CBaseSynComHndlr.TxQ);
+            try
             {
-                page.Show();
+                reg.Show();
+                TabControl tabs = Find<TabControl>(reg, "tbCtrlRegs");
+                tabs.SelectedTab = tabs.TabPages["tbPg5UnitInfo"];
+                Find<Button>(reg, "btnEngineeringDevPg").PerformClick();
+                Form page = (Form)typeof(frmDSLS29700RegCtrl)
+                    .GetField("EngineeringPg", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(reg);
+                Assert.True(page.Visible);
+
+                // The page lists the models of firmware 219679; choosing one fills its controls.
                 ComboBox models = Find<ComboBox>(page, "cmBoxLoadModels");
                 Assert.Equal(new object[] { "DSLS2-EXAMPLE" }, models.Items.Cast<object>());
                 models.SelectedIndex = 0;
@@ -45,15 +54,23 @@ namespace TalneRex.Tests
                 Assert.Equal(new[] { "$ERS", "$MOD4", "$C0,0,000010000000", "$C0,1,020000000000", "$ZDSLS2-EXAMPLE",
                     "$C0,0,002000000000", "$C0,1,008000000000", "$C0,2,000400000000" }, sent.Take(8));
                 Assert.Equal("$R", sent.Last());
+                string connStr = ConfigurationManager.ConnectionStrings["Dsls2Autotest"].ConnectionString;
                 Sls2Dsls2Shared.sendSynthConfigCmds(CBaseSynComHndlr.TxQ, Sls2Dsls2Shared.initMySynthFromDb(connStr, "DSLS2-EXAMPLE"), "", "DSLS2-EXAMPLE");
                 Assert.Equal(CBaseSynComHndlr.TxQ.Select(c => c == "$C3,0,C,15" ? "$C3,0,C,7" : c), sent);
 
                 CBaseSynComHndlr.TxQ.Clear();
                 Find<Button>(page, "btnSendFreq").PerformClick();
                 Assert.Equal(new[] { "$LOU1", "$LOH001000000000" }, CBaseSynComHndlr.TxQ.ToArray());
-                CBaseSynComHndlr.TxQ.Clear();
+                page.Dispose();
             }
-            SqlConnection.ClearAllPools();
+            finally
+            {
+                Program.engineeringButtonShow = false;
+                CBaseSynComHndlr.SynRcv -= reg.frmRegCtrl_SerRcv;
+                reg.Dispose();
+                CBaseSynComHndlr.TxQ.Clear();
+                SqlConnection.ClearAllPools();
+            }
         }
     }
 }
