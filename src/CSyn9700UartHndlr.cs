@@ -130,6 +130,7 @@ namespace TalneRex
         public override void RcvData(object sender, System.IO.Ports.SerialDataReceivedEventArgs SerEvtArg)
         {
             char incomingMsg;
+            lock (UartComPort)
             while (UartComPort.BytesToRead != 0)
             {
 
@@ -194,6 +195,10 @@ namespace TalneRex
             // calls cannot dequeue and write at the same time.
             SynComTimer.Enabled = false;
 
+            // Mono's SerialPort never raises DataReceived, so waiting replies are read here. The
+            // port is null until the derived constructor has run.
+            if (UartComPort != null && UartComPort.IsOpen && UartComPort.BytesToRead != 0)
+                RcvData(this, null);
 
             if (TxQ.Count > 0)
             {

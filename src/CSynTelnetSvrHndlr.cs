@@ -86,6 +86,15 @@ namespace TalneRex
         {
             get { return true; }
         }
+
+        /// <summary>
+        /// Stops the timer, so a closed handler no longer takes commands from the shared TxQ.
+        /// </summary>
+        public override void Close()
+        {
+            SynComTimer.Enabled = false;
+            TxQ.Clear();
+        }
         
 
         // This is the call back function, which will be invoked when a client is connected

@@ -131,6 +131,7 @@ namespace TalneRex
         public override void RcvData(object sender, SerialDataReceivedEventArgs SerEvtArg)
         {
             String str;
+            lock (UartComPort)
             while (UartComPort.BytesToRead != 0)
             {
                 str = ((char)UartComPort.ReadChar()).ToString();
@@ -187,6 +188,10 @@ namespace TalneRex
             // The timer is disabled for the whole handler so a slow write cannot overlap the next
             // tick.
             SynComTimer.Enabled = false;
+            // Mono's SerialPort never raises DataReceived, so waiting replies are read here. The
+            // port is null until the derived constructor has run.
+            if (UartComPort != null && UartComPort.IsOpen && UartComPort.BytesToRead != 0)
+                RcvData(this, null);
             if (TxQ.Count != 0)
             {
                 str = TxQ.Dequeue();

@@ -108,6 +108,7 @@ namespace TalneRex
             // Only the bytes present now are read; bytes that arrive later raise another
             // DataReceived event.
             NumBytes = UartComPort.BytesToRead;
+            lock (UartComPort)
             for (BytesCntr = 0; BytesCntr < NumBytes; BytesCntr++)
             {
                 NextChar = (char)UartComPort.ReadChar();
@@ -172,6 +173,10 @@ namespace TalneRex
         //-----------------------------------------------------
         protected override void SynComTimer_Elapsed(object sender, ElapsedEventArgs e)
         {
+            // Mono's SerialPort never raises DataReceived, so waiting replies are read here. The
+            // port is null until the derived constructor has run.
+            if (UartComPort != null && UartComPort.IsOpen && UartComPort.BytesToRead != 0)
+                RcvData(this, null);
             // At most one queued command is sent per timer tick.
             if (TxQ.Count != 0)
             {

@@ -1,0 +1,30 @@
+/* Stand-in glue, not part of the program: LD_PRELOAD library that lets Mono's SerialPort open a
+ * pty. Mono sets RTS/DTR with TIOCMBIS/TIOCMBIC/TIOCMSET/TIOCMGET, which a pty refuses with ENOTTY;
+ * for exactly those four requests that refusal is turned into success. */
+#define _GNU_SOURCE
+#include <dlfcn.h>
+#include <errno.h>
+#include <stdarg.h>
+#include <sys/ioctl.h>
+
+int ioctl(int fd, unsigned long req, ...)
+{
+	static int (*real)(int, unsigned long, void *);
+	va_list ap;
+	void *arg;
+	int rc;
+
+	va_start(ap, req);
+	arg = va_arg(ap, void *);
+	va_end(ap);
+	if (!real)
+		real = (int (*)(int, unsigned long, void *))dlsym(RTLD_NEXT, "ioctl");
+	rc = real(fd, req, arg);
+	if (rc == -1 && errno == ENOTTY &&
+	    (req == TIOCMBIS || req == TIOCMBIC || req == TIOCMSET || req == TIOCMGET)) {
+		if (req == TIOCMGET)
+			*(int *)arg = 0;
+		return 0;
+	}
+	return rc;
+}

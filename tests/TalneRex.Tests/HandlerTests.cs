@@ -1,0 +1,216 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+// Every handler sends from the one static TxQ and every window listens on the static SynRcv, so
+// no two tests may run at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace TalneRex.Tests
+{
+    /// <summary>
+    /// Each connection kind against the synthesizer stand-in (stubs/synth/synth.py, address A):
+    /// SetFrequency reaches it, and a register window reads back what its Send wrote.
+    /// Serial kinds need LD_PRELOAD=stubs/synth/ptyfix.so in the test host (the project sets it).
+    /// </summary>
+    public class HandlerTests
+    {
+        const string Port = "/dev/ttySCOMTEST";
+
+        static string Root([CallerFilePath] string file = "")
+        {
+            return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(file), "../.."));
+        }
+
+        /// <summary>Pumps the window messages until the condition holds or 20 s pass.</summary>
+        static bool WaitFor(Func<bool> cond)
+        {
+            DateTime end = DateTime.Now.AddSeconds(20);
+            while (!cond())
+            {
+                if (DateTime.Now > end)
+                    return false;
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return true;
+        }
+
+        sealed class StandIn : IDisposable
+        {
+            readonly Process proc;
+            readonly StringBuilder log = new StringBuilder();
+
+            public StandIn(string args)
+            {
+                var psi = new ProcessStartInfo("python3", Root() + "/stubs/synth/synth.py --addr A --pty " + Port + " " + args);
+                psi.UseShellExecute = false;
+                psi.RedirectStandardOutput = true;
+                proc = Process.Start(psi);
+                proc.OutputDataReceived += (s, e) => { lock (log) log.AppendLine(e.Data); };
+                proc.BeginOutputReadLine();
+                Assert.True(WaitFor(() => Log.Contains("ready")), "stand-in did not start");
+            }
+
+            public string Log { get { lock (log) return log.ToString(); } }
+
+            public void Dispose()
+            {
+                proc.Kill();
+                proc.WaitForExit();
+                File.Delete(Port);
+            }
+        }
+
+        static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>
+        /// On the given tab: Refresh, flip the given bits, Send, flip them back by hand, Refresh;
+        /// the bits the device holds come back.
+        /// </summary>
+        static void SendThenRefresh(frmBaseSynthRegCtrl form, string tab, params string[] bits)
+        {
+            try
+            {
+                form.Show();
+                var tabs = Find<TabControl>(form, "tbCtrlRegs");
+                tabs.SelectedTab = tabs.TabPages[tab];
+                var send = Find<Button>(form, "btnSend");
+                var refresh = Find<Button>(form, "btnRefresh");
+                CheckBox[] boxes = bits.Select(b => Find<CheckBox>(form, b)).ToArray();
+                Assert.True(WaitFor(() => refresh.Enabled));
+                refresh.PerformClick();
+                Assert.True(WaitFor(() => refresh.Enabled));
+                bool[] sent = boxes.Select(b => !b.Checked).ToArray();
+                for (int i = 0; i < boxes.Length; i++)
+                    boxes[i].Checked = sent[i];
+                send.PerformClick();
+                Assert.True(WaitFor(() => refresh.Enabled));
+                for (int i = 0; i < boxes.Length; i++)
+                    boxes[i].Checked = !sent[i];
+                refresh.PerformClick();
+                Assert.True(WaitFor(() => refresh.Enabled && boxes.Select(b => b.Checked).SequenceEqual(sent)));
+            }
+            finally
+            {
+                CBaseSynComHndlr.SynRcv -= form.frmRegCtrl_SerRcv;
+                form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Com9700_CfsxWindow_ReadsBackSentPllBits()
+        {
+            CBaseSynComHndlr.TxQ.Clear();
+            using (var dev = new StandIn("--type CFSX"))
+            {
+                CBaseSynComHndlr hndlr = new CSyn9700UartHndlr();
+                hndlr.PortName = Port;
+                hndlr.SynAddress = "A";
+                hndlr.Open();
+                try
+                {
+                    hndlr.SetFrequency(1500000000m);
+                    Assert.True(WaitFor(() => dev.Log.Contains("{AH001500000000}")), dev.Log);
+                    SendThenRefresh(new frmCFSX9700RegCtrl(ref CBaseSynComHndlr.TxQ), "tbPg1Adf4106Fine", "chkBxTbPg1Bit2", "chkBxTbPg1Bit13");
+                }
+                finally
+                {
+                    hndlr.Close();
+                }
+            }
+        }
+
+        [Fact]
+        public void ComUsb_Uwb3Window_ReadsBackSentDiscretes()
+        {
+            CBaseSynComHndlr.TxQ.Clear();
+            using (var dev = new StandIn("--type UWB3"))
+            {
+                CBaseSynComHndlr hndlr = new CSynUsbUartHndlr();
+                hndlr.PortName = Port;
+                hndlr.SynAddress = "A";
+                hndlr.Open();
+                try
+                {
+                    hndlr.SetFrequency(7000000000m);
+                    Assert.True(WaitFor(() => dev.Log.Contains("{AH007000000000}")));
+                    SendThenRefresh(new frmUwb3RegCtrl(ref CBaseSynComHndlr.TxQ), "tbPg4Discretes", "chkBxTbPg4GainBit1", "chkBxTbPg4U1A", "chkBxTbPg4StopBit2");
+                }
+                finally
+                {
+                    hndlr.Close();
+                }
+            }
+        }
+
+        /// <summary>
+        /// The handler listens on port 23 once per process, so this is the only telnet test. Once
+        /// closed, it leaves the shared TxQ to the next handler.
+        /// </summary>
+        [Fact]
+        public void ComTelnet_Uwb3Window_ReadsBackSentPllBits_AndCloseLeavesTxQ()
+        {
+            CBaseSynComHndlr.TxQ.Clear();
+            CBaseSynComHndlr hndlr = new CSynTelnetSvrHndlr();
+            hndlr.SynAddress = "A";
+            hndlr.Open();
+            using (var dev = new StandIn("--type UWB3 --telnet"))
+            {
+                try
+                {
+                    Assert.True(WaitFor(() => CSynTelnetSvrHndlr.TelnetConnected), dev.Log);
+                    hndlr.SetFrequency(7000000000m);
+                    Assert.True(WaitFor(() => dev.Log.Contains("{AH007000000000}")));
+                    SendThenRefresh(new frmUwb3RegCtrl(ref CBaseSynComHndlr.TxQ), "tbPg1Adf4108FineLpDiv", "chkBxTbPg1Bit3", "chkBxTbPg1Bit20");
+                }
+                finally
+                {
+                    hndlr.Close();
+                }
+                CBaseSynComHndlr.TxQ.Enqueue("?D");
+                Thread.Sleep(200);
+                Assert.Single(CBaseSynComHndlr.TxQ);
+                CBaseSynComHndlr.TxQ.Clear();
+            }
+        }
+
+        [Fact]
+        public void Com2Wire_SetFrequencyReachesDevice_AndReplyIsRaised()
+        {
+            CBaseSynComHndlr.TxQ.Clear();
+            using (var dev = new StandIn("--type GENERIC"))
+            {
+                string reply = null;
+                SynRcvEventHandler rcv = (s, e) => reply = e.RcvData;
+                CBaseSynComHndlr hndlr = new CSynDatronHndlr();
+                hndlr.PortName = Port;
+                hndlr.SynAddress = "A";
+                hndlr.Open();
+                CBaseSynComHndlr.SynRcv += rcv;
+                try
+                {
+                    hndlr.SetFrequency(1500000000m);
+                    CBaseSynComHndlr.TxQ.Enqueue("?F");
+                    Assert.True(WaitFor(() => reply != null));
+                    Assert.Contains(">AF15000", dev.Log);
+                    Assert.Equal("<A?F15000\r", reply);
+                }
+                finally
+                {
+                    CBaseSynComHndlr.SynRcv -= rcv;
+                    hndlr.Close();
+                }
+            }
+        }
+    }
+}
