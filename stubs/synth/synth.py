@@ -16,8 +16,9 @@ Every frame received and sent is printed.
 import argparse, fcntl, os, signal, socket, struct, sys, threading, time, tty
 
 # Per synth type: power-up discretes as the window's "D," command writes them, the read-only status
-# fields its ProcessDiscreteResponse reads after them (alarm bits of a locked unit), the number of
-# hex digits of a PLL register address, and the non-volatile bytes that hold the unit's own address.
+# fields its ProcessDiscreteResponse reads after them (alarms of a locked unit; UWB3 reads its alarm
+# field whole, so one more field follows it), the number of hex digits of a PLL register address,
+# and the non-volatile bytes that hold the unit's own address.
 TYPES = {
 	'GENERIC': ('', '', 1, ()),
 	'3RS': ('', '', 1, ()),
