@@ -119,6 +119,12 @@ namespace TalneRex
                 case "EFS (COM 9700)":
                 case "EFS (COM USB)":
                     return new frmEFS9700RegCtrl(ref CBaseSynComHndlr.TxQ);
+                case "SLS2 (COM 9700)":
+                case "SLS2 (COM USB)":
+                    return new frmSLS29700RegCtrl(ref CBaseSynComHndlr.TxQ);
+                case "DSLS2 (COM 9700)":
+                case "DSLS2 (COM USB)":
+                    return new frmDSLS29700RegCtrl(ref CBaseSynComHndlr.TxQ);
                 default:
                     return null;
             }
