@@ -150,33 +150,37 @@ namespace TalneRex.Tests
         }
 
         /// <summary>
-        /// The handler listens on port 23 once per process, so this is the only telnet test. Once
-        /// closed, it leaves the shared TxQ to the next handler.
+        /// The handler listens on port 23 once per process, so this is the only telnet test; it
+        /// connects as the main window does. Once replaced, the handler leaves the shared TxQ to
+        /// the next one.
         /// </summary>
         [Fact]
-        public void ComTelnet_Uwb3Window_ReadsBackSentPllBits_AndCloseLeavesTxQ()
+        public void ComTelnet_MainWindowFrequencyAndUwb3Window_ReachDevice_AndReplacedHandlerLeavesTxQ()
         {
             CBaseSynComHndlr.TxQ.Clear();
-            CBaseSynComHndlr hndlr = new CSynTelnetSvrHndlr();
-            hndlr.SynAddress = "A";
-            hndlr.Open();
-            using (var dev = new StandIn("--type UWB3 --telnet"))
+            using (frmTunerMain main = new frmTunerMain())
             {
-                try
+                main.Show();
+                main.Connect("UWB3 (COM TELNET)", Port, "A");
+                using (var dev = new StandIn("--type UWB3 --telnet"))
                 {
-                    Assert.True(WaitFor(() => CSynTelnetSvrHndlr.TelnetConnected), dev.Log);
-                    hndlr.SetFrequency(7000000000m);
-                    Assert.True(WaitFor(() => dev.Log.Contains("{AH007000000000}")));
-                    SendThenRefresh(new frmUwb3RegCtrl(ref CBaseSynComHndlr.TxQ), "tbPg1Adf4108FineLpDiv", "chkBxTbPg1Bit3", "chkBxTbPg1Bit20");
+                    try
+                    {
+                        Assert.True(WaitFor(() => CSynTelnetSvrHndlr.TelnetConnected), dev.Log);
+                        Find<NumericUpDown>(main, "numUpDnFreq").Value = 1500000000;
+                        Find<Button>(main, "btnSetFreq").PerformClick();
+                        Assert.True(WaitFor(() => dev.Log.Contains("{AH001500000000}k")), dev.Log);
+                        SendThenRefresh(new frmUwb3RegCtrl(ref CBaseSynComHndlr.TxQ), "tbPg1Adf4108FineLpDiv", "chkBxTbPg1Bit3", "chkBxTbPg1Bit20");
+                    }
+                    finally
+                    {
+                        main.Connect("Generic (COM 9700)", "NONE", "A");
+                    }
+                    CBaseSynComHndlr.TxQ.Enqueue("?D");
+                    Thread.Sleep(200);
+                    Assert.Single(CBaseSynComHndlr.TxQ);
+                    CBaseSynComHndlr.TxQ.Clear();
                 }
-                finally
-                {
-                    hndlr.Close();
-                }
-                CBaseSynComHndlr.TxQ.Enqueue("?D");
-                Thread.Sleep(200);
-                Assert.Single(CBaseSynComHndlr.TxQ);
-                CBaseSynComHndlr.TxQ.Clear();
             }
         }
 

@@ -1,7 +1,4 @@
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
-using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
@@ -12,34 +9,6 @@ namespace TalneRex.Tests
         static T Find<T>(Control form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
-        }
-
-        [Fact]
-        public void TelnetFrequencySetReachesConnectedClient()
-        {
-            using (frmTunerMain main = new frmTunerMain())
-            {
-                main.Show();
-                main.Connect("UWB3 (COM TELNET)", "/dev/ttySCOM1", "A");
-                // The handler listens on the first address of this machine's host name.
-                IPAddress host = Dns.GetHostEntry(Dns.GetHostName()).AddressList[0];
-                using (TcpClient client = new TcpClient(host.ToString(), 23))
-                {
-                    NetworkStream ns = client.GetStream();
-                    ns.ReadTimeout = 5000;
-                    StringBuilder welcome = new StringBuilder();
-                    while (!welcome.ToString().EndsWith("\n\r"))
-                        welcome.Append((char)ns.ReadByte());
-                    Find<NumericUpDown>(main, "numUpDnFreq").Value = 1500000000;
-                    Find<Button>(main, "btnSetFreq").PerformClick();
-
-                    StringBuilder frame = new StringBuilder();
-                    while (frame.Length < 18)
-                        frame.Append((char)ns.ReadByte());
-                    Assert.Equal("{AH001500000000}k\0", frame.ToString());
-                }
-                main.Connect("Generic (COM 9700)", "NONE", "A");
-            }
         }
 
         [Fact]
