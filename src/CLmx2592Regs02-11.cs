@@ -20,7 +20,7 @@ namespace TalneRex
             "fcal_en",	   // 3   
             "acal_en",	   // 4   
             "fcal_lpfd_adj[0]",	   // 5   
-            "fcal_hpfd_adj[1]",	   // 6   
+            "fcal_lpfd_adj[1]",	   // 6   
             "fcal_hpfd_adj[0]",	   // 7   
             "fcal_hpfd_adj[1]",	   // 8   
             "reserved[0]",	   // 9   

@@ -101,6 +101,12 @@ namespace TalneRex
         {
             switch (SynType)
             {
+                case "3RS (COM 9700)":
+                    return new frm3RSRegCtrl(ref CBaseSynComHndlr.TxQ);
+                case "BTE (COM 9700)":
+                    return new frmBte9700RegCtrl(ref CBaseSynComHndlr.TxQ);
+                case "BTE (9600 BCD)":
+                    return new frmBteSpiRegCtrl(ref CBaseSynComHndlr.TxQ);
                 case "C3LS (COM 9700)":
                     return new frmC3LS9700RegCtrl(ref CBaseSynComHndlr.TxQ);
                 case "CFSX (COM 9700)":
@@ -119,6 +125,12 @@ namespace TalneRex
                 case "EFS (COM 9700)":
                 case "EFS (COM USB)":
                     return new frmEFS9700RegCtrl(ref CBaseSynComHndlr.TxQ);
+                case "SLS2 (COM 9700)":
+                case "SLS2 (COM USB)":
+                    return new frmSLS29700RegCtrl(ref CBaseSynComHndlr.TxQ);
+                case "DSLS2 (COM 9700)":
+                case "DSLS2 (COM USB)":
+                    return new frmDSLS29700RegCtrl(ref CBaseSynComHndlr.TxQ);
                 default:
                     return null;
             }
