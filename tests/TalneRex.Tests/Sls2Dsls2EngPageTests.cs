@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Configuration;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -18,8 +17,6 @@ namespace TalneRex.Tests
         [Fact]
         public void EngineeringPageLoadsModelAndQueuesItsConfiguration()
         {
-            // Each test class starts its own stand-in, so pooled connections to an earlier one are dropped.
-            SqlConnection.ClearAllPools();
             Program.engineeringButtonShow = true;
             frmDSLS29700RegCtrl reg = new frmDSLS29700RegCtrl(ref CBaseSynComHndlr.TxQ);
             try
@@ -42,10 +39,8 @@ namespace TalneRex.Tests
                 Assert.Equal("5000 MHz", Find<RadioButton>(page, "rdBtnLoFreq1").Text);
                 Assert.Equal("31", Find<TextBox>(page, "txtBxLoPower").Text);
 
-                // Configure rebuilds the synthesizer from the controls and checks it: the example's
-                // band charge pump 15 is no LMX2594 code, so band 0 is set to 7 here. With the model
+                // Configure rebuilds the synthesizer from the controls and checks it. With the model
                 // ID typed in, it then queues what the DSLS2 window queues for the model.
-                Find<TextBox>(page, "txtBxBand0Cp").Text = "7";
                 Find<TextBox>(page, "txtBxModelId").Text = "DSLS2-EXAMPLE";
                 CBaseSynComHndlr.TxQ.Clear();
                 Find<Button>(page, "btnConfigureUnit").PerformClick();
@@ -56,7 +51,7 @@ namespace TalneRex.Tests
                 Assert.Equal("$R", sent.Last());
                 string connStr = ConfigurationManager.ConnectionStrings["Dsls2Autotest"].ConnectionString;
                 Sls2Dsls2Shared.sendSynthConfigCmds(CBaseSynComHndlr.TxQ, Sls2Dsls2Shared.initMySynthFromDb(connStr, "DSLS2-EXAMPLE"), "", "DSLS2-EXAMPLE");
-                Assert.Equal(CBaseSynComHndlr.TxQ.Select(c => c == "$C3,0,C,15" ? "$C3,0,C,7" : c), sent);
+                Assert.Equal(CBaseSynComHndlr.TxQ, sent);
 
                 CBaseSynComHndlr.TxQ.Clear();
                 Find<Button>(page, "btnSendFreq").PerformClick();
@@ -69,7 +64,6 @@ namespace TalneRex.Tests
                 CBaseSynComHndlr.SynRcv -= reg.frmRegCtrl_SerRcv;
                 reg.Dispose();
                 CBaseSynComHndlr.TxQ.Clear();
-                SqlConnection.ClearAllPools();
             }
         }
     }

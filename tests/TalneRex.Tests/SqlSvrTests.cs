@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.Data;
+using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Net.Sockets;
@@ -16,6 +17,8 @@ namespace TalneRex.Tests
 
         public SqlStandIn()
         {
+            // Each test class starts its own stand-in: pooled connections to an earlier one are dropped.
+            SqlConnection.ClearAllPools();
             string dir = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/SqlServerStandIn"));
             Process build = Process.Start("dotnet", "build \"" + dir + "\" -v q --disable-build-servers");
             build.WaitForExit();
