@@ -4,158 +4,10 @@ namespace TalneRex
     using System.Drawing;
     using System.Windows.Forms;
     using Microsoft.VisualBasic.PowerPacks;
+    using static RegCtrlLayout;
 
     partial class frmBFS9700RegCtrl
     {
-        // Row positions of the register bit checkboxes, bits 0-15 in the left column, 16-31 in the right.
-        private static readonly int[] BitChkBxY = {68, 91, 114, 136, 167, 190, 213, 236, 266, 289, 312, 335, 370, 392, 415, 438};
-
-        private TabPage CreateTbPg(string Name, int TabIdx, string Text)
-        {
-            TabPage TbPg = new TabPage();
-            TbPg.Location = new Point(4, 22);
-            TbPg.Margin = new Padding(2);
-            TbPg.Name = Name;
-            TbPg.Padding = new Padding(2);
-            TbPg.Size = new Size(451, 473);
-            TbPg.TabIndex = TabIdx;
-            TbPg.Text = Text;
-            TbPg.UseVisualStyleBackColor = true;
-            this.tbCtrlRegs.Controls.Add(TbPg);
-            return TbPg;
-        }
-
-        // Builds one register bit checkbox on its page; UpdateTbPgChkBxes names it after the bit.
-        private CheckBox CreateBitChkBx(TabPage TbPg, string Name, int Bit)
-        {
-            CheckBox ChkBx = new CheckBox();
-            ChkBx.AutoSize = true;
-            ChkBx.Location = new Point((Bit < 16) ? 25 : 238, BitChkBxY[Bit % 16]);
-            ChkBx.Margin = new Padding(2);
-            ChkBx.Name = Name;
-            ChkBx.Text = "checkBox" + (Bit + 1).ToString();
-            ChkBx.UseVisualStyleBackColor = true;
-            TbPg.Controls.Add(ChkBx);
-            return ChkBx;
-        }
-
-        // The address combo of a register page; frmRegCtrl_Load fills it and wires its handler.
-        private ComboBox CreateAddrCmbBx(TabPage TbPg, string Name)
-        {
-            ComboBox CmbBx = new ComboBox();
-            CmbBx.FormattingEnabled = true;
-            CmbBx.Location = new Point(25, 37);
-            CmbBx.Margin = new Padding(2);
-            CmbBx.Name = Name;
-            CmbBx.Size = new Size(214, 21);
-            TbPg.Controls.Add(CmbBx);
-            return CmbBx;
-        }
-
-        private GroupBox CreateGrpBx(Control Parent, string Name, Point Loc, Size Sz, string Text)
-        {
-            GroupBox GrpBx = new GroupBox();
-            GrpBx.Location = Loc;
-            GrpBx.Margin = new Padding(2);
-            GrpBx.Name = Name;
-            GrpBx.Padding = new Padding(2);
-            GrpBx.Size = Sz;
-            GrpBx.TabStop = false;
-            GrpBx.Text = Text;
-            Parent.Controls.Add(GrpBx);
-            return GrpBx;
-        }
-
-        // Builds one discrete line checkbox in row Row of its group box.
-        private CheckBox CreateDiscreteChkBx(GroupBox GrpBx, string Name, int Row)
-        {
-            CheckBox ChkBx = new CheckBox();
-            ChkBx.AutoSize = true;
-            ChkBx.Location = new Point(12, 24 + (Row * 23));
-            ChkBx.Margin = new Padding(2);
-            ChkBx.Name = Name;
-            ChkBx.Text = "Bit " + Row.ToString();
-            ChkBx.UseVisualStyleBackColor = true;
-            GrpBx.Controls.Add(ChkBx);
-            return ChkBx;
-        }
-
-        private Label CreateLbl(Control Parent, string Name, Point Loc, string Text)
-        {
-            Label Lbl = new Label();
-            Lbl.AutoSize = true;
-            Lbl.Location = Loc;
-            Lbl.Name = Name;
-            Lbl.Text = Text;
-            Parent.Controls.Add(Lbl);
-            return Lbl;
-        }
-
-        private Label CreateHeaderLbl(Control Parent, string Name, string Text)
-        {
-            Label Lbl = CreateLbl(Parent, Name, new Point(4, 2), Text);
-            Lbl.Font = new Font("Microsoft Sans Serif", 14F, FontStyle.Bold | FontStyle.Underline, GraphicsUnit.Point, ((byte)(0)));
-            return Lbl;
-        }
-
-        // One alarm lamp in row Row of the alarm group, gray until a discrete reply colours it.
-        private OvalShape CreateAlmOvl(string Name, int Row)
-        {
-            OvalShape Ovl = new OvalShape();
-            Ovl.BackColor = Color.Transparent;
-            Ovl.Enabled = false;
-            Ovl.FillColor = Color.Gray;
-            Ovl.FillGradientColor = Color.Red;
-            Ovl.FillStyle = FillStyle.Solid;
-            Ovl.Location = new Point(10, 9 + (Row * 26));
-            Ovl.Name = Name;
-            Ovl.Size = new Size(22, 23);
-            return Ovl;
-        }
-
-        // The name of the alarm lamp in row Row.
-        private Label CreateAlmLbl(string Name, int Row, string Text)
-        {
-            Label Lbl = CreateLbl(this.grpBxAlms, Name, new Point(44, 30 + (Row * 26)), Text);
-            Lbl.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            return Lbl;
-        }
-
-        private NumericUpDown CreateNumUpDn(Control Parent, string Name, Point Loc, decimal Max)
-        {
-            NumericUpDown NumUpDn = new NumericUpDown();
-            NumUpDn.Location = Loc;
-            NumUpDn.Maximum = Max;
-            NumUpDn.Name = Name;
-            NumUpDn.Size = new Size(152, 20);
-            Parent.Controls.Add(NumUpDn);
-            return NumUpDn;
-        }
-
-        private TextBox CreateTxtBx(Control Parent, string Name, Point Loc, Size Sz)
-        {
-            TextBox TxtBx = new TextBox();
-            TxtBx.Location = Loc;
-            TxtBx.Name = Name;
-            TxtBx.Size = Sz;
-            Parent.Controls.Add(TxtBx);
-            return TxtBx;
-        }
-
-        private Button CreateBtn(Control Parent, string Name, Point Loc, Size Sz, string Text, EventHandler Click)
-        {
-            Button Btn = new Button();
-            Btn.Location = Loc;
-            Btn.Margin = new Padding(2);
-            Btn.Name = Name;
-            Btn.Size = Sz;
-            Btn.Text = Text;
-            Btn.UseVisualStyleBackColor = true;
-            Btn.Click += Click;
-            Parent.Controls.Add(Btn);
-            return Btn;
-        }
-
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -172,16 +24,16 @@ namespace TalneRex
             this.tbCtrlRegs.Name = "tbCtrlRegs";
             this.tbCtrlRegs.SelectedIndex = 0;
             this.tbCtrlRegs.Size = new Size(459, 499);
-            this.tbPg1Adf4106FineLpDiv = CreateTbPg("tbPg1Adf4106FineLpDiv", 0, "ADF4106 Loop");
-            this.tbPg6Adf4360FineRefPll = CreateTbPg("tbPg6Adf4360FineRefPll", 1, "ADF4360 Ref");
-            this.tbPg2Sky72300FineLpPll = CreateTbPg("tbPg2Sky72300FineLpPll", 2, "SKY72300 Loop");
-            this.tbPg3Adf4106FineRefDiv = CreateTbPg("tbPg3Adf4106FineRefDiv", 3, "ADF4106 Ref");
-            this.tbPg6Adf4002RefPll = CreateTbPg("tbPg6Adf4002RefPll", 4, "ADF4002");
-            this.tbPg6Hmc704OffsetPll = CreateTbPg("tbPg6Hmc704OffsetPll", 5, "HMC704 Offset");
-            this.tbPg6Hmc839IfLoPll = CreateTbPg("tbPg6Hmc839IfLoPll", 6, "HMC839 IF LO");
-            this.tbPg4Discretes = CreateTbPg("tbPg4Discretes", 7, "Discretes");
-            this.tbPg5NonVol = CreateTbPg("tbPg5NonVol", 8, "Non-Vol");
-            this.tbPg5UnitInfo = CreateTbPg("tbPg5UnitInfo", 9, "Unit Info");
+            this.tbPg1Adf4106FineLpDiv = CreateTbPg(this.tbCtrlRegs, "tbPg1Adf4106FineLpDiv", 0, "ADF4106 Loop");
+            this.tbPg6Adf4360FineRefPll = CreateTbPg(this.tbCtrlRegs, "tbPg6Adf4360FineRefPll", 1, "ADF4360 Ref");
+            this.tbPg2Sky72300FineLpPll = CreateTbPg(this.tbCtrlRegs, "tbPg2Sky72300FineLpPll", 2, "SKY72300 Loop");
+            this.tbPg3Adf4106FineRefDiv = CreateTbPg(this.tbCtrlRegs, "tbPg3Adf4106FineRefDiv", 3, "ADF4106 Ref");
+            this.tbPg6Adf4002RefPll = CreateTbPg(this.tbCtrlRegs, "tbPg6Adf4002RefPll", 4, "ADF4002");
+            this.tbPg6Hmc704OffsetPll = CreateTbPg(this.tbCtrlRegs, "tbPg6Hmc704OffsetPll", 5, "HMC704 Offset");
+            this.tbPg6Hmc839IfLoPll = CreateTbPg(this.tbCtrlRegs, "tbPg6Hmc839IfLoPll", 6, "HMC839 IF LO");
+            this.tbPg4Discretes = CreateTbPg(this.tbCtrlRegs, "tbPg4Discretes", 7, "Discretes");
+            this.tbPg5NonVol = CreateTbPg(this.tbCtrlRegs, "tbPg5NonVol", 8, "Non-Vol");
+            this.tbPg5UnitInfo = CreateTbPg(this.tbCtrlRegs, "tbPg5UnitInfo", 9, "Unit Info");
             // 
             // tbPg1Adf4106FineLpDiv, PLL 0
             // 
@@ -493,19 +345,19 @@ namespace TalneRex
             this.shapeContainer2.Size = new Size(144, 196);
             this.shapeContainer2.TabStop = false;
             this.ovlShpFineRefAlm = CreateAlmOvl("ovlShpFineRefAlm", 0);
-            this.lblLocOscAlm = CreateAlmLbl("lblLocOscAlm", 0, "Fine Ref");
+            this.lblLocOscAlm = CreateAlmLbl(this.grpBxAlms, "lblLocOscAlm", 0, "Fine Ref");
             this.ovlShpRefPllAlm = CreateAlmOvl("ovlShpRefPllAlm", 1);
-            this.lblXtalAlm = CreateAlmLbl("lblXtalAlm", 1, "Ref PLL");
+            this.lblXtalAlm = CreateAlmLbl(this.grpBxAlms, "lblXtalAlm", 1, "Ref PLL");
             this.ovlShpFineLpAlm = CreateAlmOvl("ovlShpFineLpAlm", 2);
-            this.lblFineLpAlm = CreateAlmLbl("lblFineLpAlm", 2, "Fine Loop");
+            this.lblFineLpAlm = CreateAlmLbl(this.grpBxAlms, "lblFineLpAlm", 2, "Fine Loop");
             this.ovlShpSumLpAlm = CreateAlmOvl("ovlShpSumLpAlm", 3);
-            this.lblSumLpAlm = CreateAlmLbl("lblSumLpAlm", 3, "Sum Loop");
+            this.lblSumLpAlm = CreateAlmLbl(this.grpBxAlms, "lblSumLpAlm", 3, "Sum Loop");
             this.ovlShpTtlAlm = CreateAlmOvl("ovlShpTtlAlm", 4);
-            this.label14 = CreateAlmLbl("label14", 4, "TTL");
+            this.label14 = CreateAlmLbl(this.grpBxAlms, "label14", 4, "TTL");
             this.ovlShpOffsetPllAlm = CreateAlmOvl("ovlShpOffsetPllAlm", 5);
-            this.label15 = CreateAlmLbl("label15", 5, "Offset PLL");
+            this.label15 = CreateAlmLbl(this.grpBxAlms, "label15", 5, "Offset PLL");
             this.ovlShpIfLoAlm = CreateAlmOvl("ovlShpIfLoAlm", 6);
-            this.anyLabel = CreateAlmLbl("anyLabel", 6, "IF LO");
+            this.anyLabel = CreateAlmLbl(this.grpBxAlms, "anyLabel", 6, "IF LO");
             this.shapeContainer2.Shapes.AddRange(new Shape[] {
                 this.ovlShpFineRefAlm, this.ovlShpRefPllAlm, this.ovlShpFineLpAlm, this.ovlShpSumLpAlm,
                 this.ovlShpTtlAlm, this.ovlShpOffsetPllAlm, this.ovlShpIfLoAlm});

@@ -4,101 +4,10 @@ namespace TalneRex
     using System.Drawing;
     using System.Windows.Forms;
     using Microsoft.VisualBasic.PowerPacks;
+    using static RegCtrlLayout;
 
     partial class frmDSLS29700RegCtrl
     {
-        // Builds one register bit checkbox, bits 0-15 in the left column, 16-31 in the right, in
-        // groups of four.
-        private CheckBox CreateBitChkBx(string Name, int Bit)
-        {
-            return CreateChkBx(Name, "Bit " + Bit.ToString(), (Bit < 16) ? 25 : 238, 68 + ((Bit % 16) * 23) + ((Bit % 16) / 4 * 8));
-        }
-
-        private CheckBox CreateChkBx(string Name, string Text, int X, int Y)
-        {
-            CheckBox ChkBx = new CheckBox();
-            ChkBx.AutoSize = true;
-            ChkBx.Location = new Point(X, Y);
-            ChkBx.Name = Name;
-            ChkBx.Text = Text;
-            ChkBx.UseVisualStyleBackColor = true;
-            return ChkBx;
-        }
-
-        private Label CreateLbl(string Name, string Text, int X, int Y)
-        {
-            Label Lbl = new Label();
-            Lbl.AutoSize = true;
-            Lbl.Location = new Point(X, Y);
-            Lbl.Name = Name;
-            Lbl.Text = Text;
-            return Lbl;
-        }
-
-        private Label CreateHeaderLbl(string Name, string Text, int X, int Y)
-        {
-            Label Lbl = CreateLbl(Name, Text, X, Y);
-            Lbl.Font = new Font("Microsoft Sans Serif", 14F, FontStyle.Bold | FontStyle.Underline, GraphicsUnit.Point, ((byte)(0)));
-            return Lbl;
-        }
-
-        // Frequencies are in Hz, up to 20 GHz; counts use a maximum of 8.
-        private NumericUpDown CreateNumUpDn(string Name, int X, int Y, decimal Max)
-        {
-            NumericUpDown NumUpDn = new NumericUpDown();
-            NumUpDn.Location = new Point(X, Y);
-            NumUpDn.Maximum = Max;
-            NumUpDn.Name = Name;
-            NumUpDn.Size = new Size((Max > 8) ? 120 : 50, 20);
-            NumUpDn.ThousandsSeparator = (Max > 8);
-            return NumUpDn;
-        }
-
-        private Button CreateBtn(string Name, string Text, int X, int Y, int Width, EventHandler Click)
-        {
-            Button Btn = new Button();
-            Btn.Location = new Point(X, Y);
-            Btn.Name = Name;
-            Btn.Size = new Size(Width, 26);
-            Btn.Text = Text;
-            Btn.UseVisualStyleBackColor = true;
-            Btn.Click += Click;
-            return Btn;
-        }
-
-        private OvalShape CreateAlmLed(string Name, int Y)
-        {
-            OvalShape Led = new OvalShape();
-            Led.BackColor = Color.Transparent;
-            Led.Enabled = false;
-            Led.FillColor = Color.Gray;
-            Led.FillGradientColor = Color.Red;
-            Led.FillStyle = FillStyle.Solid;
-            Led.Location = new Point(10, Y);
-            Led.Name = Name;
-            Led.Size = new Size(22, 23);
-            return Led;
-        }
-
-        private void SetupContainer(Control Pg, string Name, string Text, Rectangle Bounds, params Control[] Ctrls)
-        {
-            Pg.Controls.AddRange(Ctrls);
-            Pg.Bounds = Bounds;
-            Pg.Name = Name;
-            Pg.Text = Text;
-            if (Pg is TabPage)
-                ((TabPage)Pg).UseVisualStyleBackColor = true;
-        }
-
-        private void SetupAddrCmbBx(ComboBox CmbBx, string Name)
-        {
-            CmbBx.FormattingEnabled = true;
-            CmbBx.Location = new Point(25, 37);
-            CmbBx.MaxDropDownItems = 20;
-            CmbBx.Name = Name;
-            CmbBx.Size = new Size(300, 21);
-        }
-
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
