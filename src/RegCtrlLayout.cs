@@ -196,16 +196,7 @@ namespace TalneRex
         // One alarm lamp in row Row of the alarm group, gray until a discrete reply colours it.
         internal static OvalShape CreateAlmOvl(string Name, int Row)
         {
-            OvalShape Ovl = new OvalShape();
-            Ovl.BackColor = Color.Transparent;
-            Ovl.Enabled = false;
-            Ovl.FillColor = Color.Gray;
-            Ovl.FillGradientColor = Color.Red;
-            Ovl.FillStyle = FillStyle.Solid;
-            Ovl.Location = new Point(10, 9 + (Row * 26));
-            Ovl.Name = Name;
-            Ovl.Size = new Size(22, 23);
-            return Ovl;
+            return CreateAlmLed(Name, 9 + (Row * 26));
         }
 
         // The name of the alarm lamp in row Row.
