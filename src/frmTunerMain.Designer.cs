@@ -47,8 +47,10 @@ namespace TalneRex
             this.tbCtrlMain.Controls.Add(this.tbPgTuner);
             this.tbCtrlMain.Controls.Add(this.tbPgRegisters);
             this.tbCtrlMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tbCtrlMain.Location = new System.Drawing.Point(0, 0);
             this.tbCtrlMain.Name = "tbCtrlMain";
             this.tbCtrlMain.SelectedIndex = 0;
+            this.tbCtrlMain.Size = new System.Drawing.Size(484, 361);
             this.tbCtrlMain.TabIndex = 0;
             // 
             // tbPgTuner
@@ -59,8 +61,10 @@ namespace TalneRex
             this.tbPgTuner.Controls.Add(this.numUpDnFreq);
             this.tbPgTuner.Controls.Add(this.btnSetFreq);
             this.tbPgTuner.Controls.Add(this.txtBxTraffic);
+            this.tbPgTuner.Location = new System.Drawing.Point(4, 22);
             this.tbPgTuner.Name = "tbPgTuner";
             this.tbPgTuner.Padding = new System.Windows.Forms.Padding(3);
+            this.tbPgTuner.Size = new System.Drawing.Size(476, 335);
             this.tbPgTuner.TabIndex = 0;
             this.tbPgTuner.Text = "Tuner";
             this.tbPgTuner.UseVisualStyleBackColor = true;

@@ -26,6 +26,7 @@ namespace TalneRex
         public frmTunerMain()
         {
             InitializeComponent();
+            ComSel.SetPortNone();
             if (!Program.registerTabShow)
                 tbCtrlMain.TabPages.Remove(tbPgRegisters);
             CBaseSynComHndlr.SynTx += new SynTxEventHandler(SynHndlr_SynTx);
@@ -59,6 +60,7 @@ namespace TalneRex
             catch (Exception ex)
             {
                 MessageBox.Show(this, "Cannot open " + PortName + ": " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                SynHndlr.Close();
                 ComSel.SetPortNone();
                 PortName = "NONE";
                 SynHndlr = new CBaseSynComHndlr();

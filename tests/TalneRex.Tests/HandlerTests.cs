@@ -149,6 +149,29 @@ namespace TalneRex.Tests
             }
         }
 
+        [Fact]
+        public void Com9700_MainWindowTrafficView_ShowsSentAndReceivedFrames()
+        {
+            CBaseSynComHndlr.TxQ.Clear();
+            using (var dev = new StandIn("--type GENERIC"))
+            using (frmTunerMain main = new frmTunerMain())
+            {
+                main.Show();
+                main.Connect("Generic (COM 9700)", Port, "A");
+                try
+                {
+                    CBaseSynComHndlr.TxQ.Enqueue("?D");
+                    TextBox traffic = Find<TextBox>(main, "txtBxTraffic");
+                    Assert.True(WaitFor(() => traffic.Text.Contains("RX: {A?D")), traffic.Text + dev.Log);
+                    Assert.Contains("TX: {A?D}", traffic.Text);
+                }
+                finally
+                {
+                    main.Connect("Generic (COM 9700)", "NONE", "A");
+                }
+            }
+        }
+
         /// <summary>
         /// The handler listens on port 23 once per process, so this is the only telnet test; it
         /// connects as the main window does. Once replaced, the handler leaves the shared TxQ to

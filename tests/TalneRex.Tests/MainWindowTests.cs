@@ -56,6 +56,30 @@ namespace TalneRex.Tests
             }
         }
 
+        /// <summary>
+        /// A port that does not open falls back to no handler; the failed handler is closed, so
+        /// its timer no longer takes frames off the shared TxQ. The error box is closed by a timer.
+        /// </summary>
+        [Fact]
+        public void PortThatFailsToOpenIsClosedAndLeavesTxQ()
+        {
+            CBaseSynComHndlr.TxQ.Clear();
+            using (frmTunerMain main = new frmTunerMain())
+            using (Timer shut = new Timer { Interval = 100 })
+            {
+                main.Show();
+                shut.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f != main) { f.Close(); break; } };
+                shut.Start();
+                main.Connect("Generic (COM 9700)", "/dev/ttySCOMMISSING", "A");
+                shut.Stop();
+                Assert.Equal("Generic (COM 9700), NONE, address A", Find<Label>(main, "lblStatus").Text);
+                CBaseSynComHndlr.TxQ.Enqueue("?D");
+                System.Threading.Thread.Sleep(200);
+                Assert.Single(CBaseSynComHndlr.TxQ);
+                CBaseSynComHndlr.TxQ.Clear();
+            }
+        }
+
         [Fact]
         public void RegisterPageOnlyWithEngineeringOrTechnicianArgument()
         {
