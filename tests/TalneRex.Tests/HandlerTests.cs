@@ -126,6 +126,22 @@ namespace TalneRex.Tests
             }
         }
 
+        /// <summary>
+        /// The pty keeps the odd-parity flag of the first 7O1 open; a second open must still succeed.
+        /// </summary>
+        [Fact]
+        public void Com9700_OpensAgainAfterClose()
+        {
+            using (new StandIn("--type GENERIC"))
+                for (int i = 0; i < 2; i++)
+                {
+                    CBaseSynComHndlr hndlr = new CSyn9700UartHndlr();
+                    hndlr.PortName = Port;
+                    hndlr.Open();
+                    hndlr.Close();
+                }
+        }
+
         [Fact]
         public void ComUsb_Uwb3Window_ReadsBackSentDiscretes()
         {
