@@ -9,8 +9,9 @@ reconnects when dropped.
 
 Frames in: '{' addr cmd '}' checksum [0x00], or Datron '>' addr cmd '\\r'. Only --addr is answered.
 Every '?' query gets its reply '{' addr '?' key payload '}' checksum (Datron '<' addr '?' ... '\\r'),
-read from what was written or from the power-up value; every '$' command writes and answers the
-same way, the actions $R, $DEF, $ERS with '{' addr '$' cmd '}' checksum. Other commands only write.
+read from what was written or from the power-up value; every '$' command writes and is answered
+'{' addr '$' key '}' checksum, its value left out ($C0,2,<12 digits> -> {A$C0,2}), the actions $R,
+$DEF, $ERS whole. Other commands only write.
 Every frame received and sent is printed.
 """
 import argparse, fcntl, os, signal, socket, struct, sys, threading, time, tty
@@ -64,7 +65,7 @@ class Synth:
 			key = self.write(cmd.lstrip('$'))
 			if not cmd.startswith('$'):
 				return []
-			return self.query(key) if key else ['$' + cmd[1:]]
+			return ['$' + (key or cmd[1:])]
 
 	def write(self, c):
 		"""Store one write; returns the key that reads it back (None for actions)."""

@@ -142,6 +142,36 @@ namespace TalneRex.Tests
                 }
         }
 
+        /// <summary>
+        /// The unit acknowledges the step size, the last command of the SLS2 Unit Info Send, with
+        /// {A$C0,2}, and the window follows it with $R.
+        /// </summary>
+        [Fact]
+        public void Com9700_Sls2Window_StepSizeAcknowledged_SendsReset()
+        {
+            CBaseSynComHndlr.TxQ.Clear();
+            using (var dev = new StandIn("--type SLS2"))
+            {
+                CBaseSynComHndlr hndlr = new CSyn9700UartHndlr();
+                hndlr.PortName = Port;
+                hndlr.SynAddress = "A";
+                hndlr.Open();
+                var form = new frmSLS29700RegCtrl(ref CBaseSynComHndlr.TxQ);
+                try
+                {
+                    form.Show();
+                    CBaseSynComHndlr.TxQ.Enqueue("$C0,2,000000001000");
+                    Assert.True(WaitFor(() => dev.Log.Contains("rx '{A$R}")), dev.Log);
+                }
+                finally
+                {
+                    CBaseSynComHndlr.SynRcv -= form.frmRegCtrl_SerRcv;
+                    form.Dispose();
+                    hndlr.Close();
+                }
+            }
+        }
+
         [Fact]
         public void ComUsb_Uwb3Window_ReadsBackSentDiscretes()
         {
