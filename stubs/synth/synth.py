@@ -23,6 +23,7 @@ import argparse, fcntl, os, signal, socket, struct, sys, threading, time, tty
 TYPES = {
 	'GENERIC': ('', '', 1, ()),
 	'3RS': ('', '', 1, ()),
+	'BTE': ('00,0,0,0,0', '', 1, ()),
 	'CFSX': ('0,0,0', '', 1, ()),
 	'C3LS': ('00,00,0,0,0', ',0', 1, (0x28, 0x29, 0x2F)),
 	'UWB': ('00,0,0,0,00', '', 1, ()),

@@ -172,6 +172,36 @@ namespace TalneRex.Tests
             }
         }
 
+        /// <summary>
+        /// The BTE window's first Refresh reads the power-up discretes without a message box (one
+        /// that opens is closed here and fails the test), then reads back what its Send wrote.
+        /// </summary>
+        [Fact]
+        public void Com9700_BteWindow_ReadsPowerUpAndSentDiscretes()
+        {
+            CBaseSynComHndlr.TxQ.Clear();
+            using (new StandIn("--type BTE"))
+            using (var boxes = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                string shown = null;
+                boxes.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) { shown = f.Text; f.Close(); } };
+                boxes.Start();
+                CBaseSynComHndlr hndlr = new CSyn9700UartHndlr();
+                hndlr.PortName = Port;
+                hndlr.SynAddress = "A";
+                hndlr.Open();
+                try
+                {
+                    SendThenRefresh(new frmBte9700RegCtrl(ref CBaseSynComHndlr.TxQ), "tbPg5Discretes", "chkBxTbPg5GainBit0", "chkBxTbPg5FracBit2");
+                }
+                finally
+                {
+                    hndlr.Close();
+                }
+                Assert.Null(shown);
+            }
+        }
+
         [Fact]
         public void ComUsb_Uwb3Window_ReadsBackSentDiscretes()
         {
