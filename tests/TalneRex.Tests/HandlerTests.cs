@@ -126,6 +126,82 @@ namespace TalneRex.Tests
             }
         }
 
+        /// <summary>
+        /// The pty keeps the odd-parity flag of the first 7O1 open; a second open must still succeed.
+        /// </summary>
+        [Fact]
+        public void Com9700_OpensAgainAfterClose()
+        {
+            using (new StandIn("--type GENERIC"))
+                for (int i = 0; i < 2; i++)
+                {
+                    CBaseSynComHndlr hndlr = new CSyn9700UartHndlr();
+                    hndlr.PortName = Port;
+                    hndlr.Open();
+                    hndlr.Close();
+                }
+        }
+
+        /// <summary>
+        /// The unit acknowledges the step size, the last command of the SLS2 Unit Info Send, with
+        /// {A$C0,2}, and the window follows it with $R.
+        /// </summary>
+        [Fact]
+        public void Com9700_Sls2Window_StepSizeAcknowledged_SendsReset()
+        {
+            CBaseSynComHndlr.TxQ.Clear();
+            using (var dev = new StandIn("--type SLS2"))
+            {
+                CBaseSynComHndlr hndlr = new CSyn9700UartHndlr();
+                hndlr.PortName = Port;
+                hndlr.SynAddress = "A";
+                hndlr.Open();
+                var form = new frmSLS29700RegCtrl(ref CBaseSynComHndlr.TxQ);
+                try
+                {
+                    form.Show();
+                    CBaseSynComHndlr.TxQ.Enqueue("$C0,2,000000001000");
+                    Assert.True(WaitFor(() => dev.Log.Contains("rx '{A$R}")), dev.Log);
+                }
+                finally
+                {
+                    CBaseSynComHndlr.SynRcv -= form.frmRegCtrl_SerRcv;
+                    form.Dispose();
+                    hndlr.Close();
+                }
+            }
+        }
+
+        /// <summary>
+        /// The BTE window's first Refresh reads the power-up discretes without a message box (one
+        /// that opens is closed here and fails the test), then reads back what its Send wrote.
+        /// </summary>
+        [Fact]
+        public void Com9700_BteWindow_ReadsPowerUpAndSentDiscretes()
+        {
+            CBaseSynComHndlr.TxQ.Clear();
+            using (new StandIn("--type BTE"))
+            using (var boxes = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                string shown = null;
+                boxes.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) { shown = f.Text; f.Close(); } };
+                boxes.Start();
+                CBaseSynComHndlr hndlr = new CSyn9700UartHndlr();
+                hndlr.PortName = Port;
+                hndlr.SynAddress = "A";
+                hndlr.Open();
+                try
+                {
+                    SendThenRefresh(new frmBte9700RegCtrl(ref CBaseSynComHndlr.TxQ), "tbPg5Discretes", "chkBxTbPg5GainBit0", "chkBxTbPg5FracBit2");
+                }
+                finally
+                {
+                    hndlr.Close();
+                }
+                Assert.Null(shown);
+            }
+        }
+
         [Fact]
         public void ComUsb_Uwb3Window_ReadsBackSentDiscretes()
         {
