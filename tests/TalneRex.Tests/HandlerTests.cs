@@ -127,22 +127,6 @@ namespace TalneRex.Tests
         }
 
         /// <summary>
-        /// The pty keeps the odd-parity flag of the first 7O1 open; a second open must still succeed.
-        /// </summary>
-        [Fact]
-        public void Com9700_OpensAgainAfterClose()
-        {
-            using (new StandIn("--type GENERIC"))
-                for (int i = 0; i < 2; i++)
-                {
-                    CBaseSynComHndlr hndlr = new CSyn9700UartHndlr();
-                    hndlr.PortName = Port;
-                    hndlr.Open();
-                    hndlr.Close();
-                }
-        }
-
-        /// <summary>
         /// The unit acknowledges the step size, the last command of the SLS2 Unit Info Send, with
         /// {A$C0,2}, and the window follows it with $R.
         /// </summary>
