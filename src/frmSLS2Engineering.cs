@@ -860,7 +860,7 @@ namespace TalneRex
                 numExtRefs = Convert.ToUInt16(cmboBxNumExtRefs.SelectedIndex + 1);
                 numLos = Convert.ToUInt16(cmboBxNumLos.SelectedIndex + 1);
             }
-            stringModelId = SqlSvr.SqlSvr.Quote(txtBxModelId.Text + "(217643)");
+            stringModelId = SqlSvr.SqlSvr.Quote(txtBxModelId.Text);
             stringType = SqlSvr.SqlSvr.Quote(cmboBxMode.Text);
 
             // The UPDATE runs first, and the INSERT runs only when @@ROWCOUNT is 0. This makes the

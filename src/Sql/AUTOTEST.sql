@@ -1,8 +1,7 @@
 -- AUTOTEST database: the tables the SLS2 and DSLS2 windows read and write.
 -- Run in the AUTOTEST database, e.g. sqlcmd -S server -d AUTOTEST -i AUTOTEST.sql
 -- Every column the windows parse is NOT NULL; the columns frmSLS2Engineering does not write have
--- defaults. No foreign keys: frmSLS2Engineering writes the SLS2_Main ModelId with a "(217643)"
--- suffix that its SLS2_ExtRefFreq and SLS2_LoFreq rows lack.
+-- defaults. No foreign keys.
 
 CREATE TABLE SLS2_Main (
     ModelId NVARCHAR(50) NOT NULL PRIMARY KEY,
