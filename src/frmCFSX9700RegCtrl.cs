@@ -338,6 +338,9 @@ namespace TalneRex
 				case 1:
 					ChkBx = ChkBxTbPg2Bits;
 					break;
+				case 2:
+					ChkBx = ChkBxTbPg3Bits;
+					break;
                 case 3:
                     ChkBx = ChkBxTbPg4Bits;
                     break;

@@ -57,6 +57,26 @@ namespace TalneRex.Tests
         }
 
         [Fact]
+        public void CfsxSky72300PageShowsPll2Reply()
+        {
+            frmCFSX9700RegCtrl reg = new frmCFSX9700RegCtrl(ref CBaseSynComHndlr.TxQ);
+            try
+            {
+                reg.Show();
+                reg.frmRegCtrl_SerRcv(null, new SynRcvEventArgs { RcvData = "{A?P2000000A}X" });
+                Assert.False(Find<CheckBox>(reg, "chkBxTbPg3Bit0").Checked);
+                Assert.True(Find<CheckBox>(reg, "chkBxTbPg3Bit1").Checked);
+                Assert.True(Find<CheckBox>(reg, "chkBxTbPg3Bit3").Checked);
+            }
+            finally
+            {
+                CBaseSynComHndlr.SynRcv -= reg.frmRegCtrl_SerRcv;
+                reg.Dispose();
+                CBaseSynComHndlr.TxQ.Clear();
+            }
+        }
+
+        [Fact]
         public void RegisterPageOnlyWithEngineeringOrTechnicianArgument()
         {
             using (frmTunerMain main = new frmTunerMain())
