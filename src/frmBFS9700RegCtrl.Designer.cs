@@ -315,7 +315,7 @@ namespace TalneRex
             this.chkBxTbPg4DivBit2.CheckedChanged += new EventHandler(this.chkBxTbPg4DivBit2_CheckedChanged);
             this.chkBxTbPg4DivBit3.CheckedChanged += new EventHandler(this.chkBxTbPg4DivBit3_CheckedChanged);
             this.lblDivRatio = CreateLbl(this.grpBxTbPg4Div, "lblDivRatio", new Point(11, 118), "Divider\r\nRatio");
-            this.numUpDwnDivRatio = CreateNumUpDn(this.grpBxTbPg4Div, "numUpDwnDivRatio", new Point(6, 149), 32M);
+            this.numUpDwnDivRatio = CreateNumUpDn(this.grpBxTbPg4Div, "numUpDwnDivRatio", new Point(6, 149), 30M);
             this.numUpDwnDivRatio.Minimum = 1M;
             this.numUpDwnDivRatio.Size = new Size(53, 20);
             this.numUpDwnDivRatio.ValueChanged += new EventHandler(this.numUpDwnDivRatio_ValueChanged);
