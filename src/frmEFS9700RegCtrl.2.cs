@@ -298,8 +298,7 @@ public partial class frmEFS9700RegCtrl : frmBaseSynthRegCtrl
 		}
         // The combo for this chip is found by PllAdd indexing CmbBxAddr, so CmbBxAddr must stay in
         // PLL address order, with filler at index 3; checkboxes only refresh when the reply's
-        // register address (hex digit at offset 5) matches the register shown on that tab, and
-        // other replies are dropped.
+        // register address (hex digit at offset 5) matches the register shown on that tab.
         if (CmbBxAddr[PllAdd].SelectedIndex == System.Convert.ToInt16(Resp.Substring(5, 1), 16))
         {
 
@@ -317,13 +316,13 @@ public partial class frmEFS9700RegCtrl : frmBaseSynthRegCtrl
                     ChkBx[ChkBxInd].Checked = false;
                 RspInt = RspInt >> 1;
             }
-            // Put REFCNT register into PG5 on IF/LO Non-Volatile tab
-            if (PllAdd == 6 && System.Convert.ToInt16(Resp.Substring(5, 1), 16) == 12)
-            {
-                // Only address 6 with register 12 (hex C) is copied to the non-volatile tab, using
-                // the same six hex digits as the checkboxes.
-                numUpDnNvRegC.Value = System.Convert.ToUInt32(Resp.Substring(6, 6), 16);
-            }
+        }
+        // Put REFCNT register into PG5 on IF/LO Non-Volatile tab
+        if (PllAdd == 6 && System.Convert.ToInt16(Resp.Substring(5, 1), 16) == 12)
+        {
+            // Only address 6 with register 12 (hex C) is copied to the non-volatile tab, using
+            // the same six hex digits as the checkboxes.
+            numUpDnNvRegC.Value = System.Convert.ToUInt32(Resp.Substring(6, 6), 16);
         }
 	}
 //*****Handle response to regular command
