@@ -672,7 +672,7 @@ namespace TalneRex
           string ln = "";
           NvmCmdArry[0] = "E0,";
 
-          for (int i = 0; i < Fl.Length; i++)
+          for (int i = 0; i <= Fl.Length; i++)
           {
             int ch = Fl.ReadByte();
             if (ch == '\n')

@@ -124,4 +124,68 @@ public class BfsEfsWindowTests
             Close(Frm);
         }
     }
+
+    [Fact]
+    public void Bfs_DividerRatioAtItsMaximumSetsTopDivBit()
+    {
+        CBaseSynComHndlr.TxQ.Clear();
+        frmBFS9700RegCtrl Frm = new frmBFS9700RegCtrl(ref CBaseSynComHndlr.TxQ);
+        try
+        {
+            Frm.Show();
+            Ctl<TabControl>(Frm, "tbCtrlRegs").SelectedTab = Ctl<TabPage>(Frm, "tbPg4Discretes");
+            NumericUpDown Ratio = Ctl<NumericUpDown>(Frm, "numUpDwnDivRatio");
+            Ratio.Value = Ratio.Maximum;
+            Assert.True(Ctl<CheckBox>(Frm, "chkBxTbPg4DivBit3").Checked);
+        }
+        finally
+        {
+            Close(Frm);
+        }
+    }
+
+    [Fact]
+    public void Bfs_LoadNvFileSendsLastLineWithoutLineBreak()
+    {
+        CBaseSynComHndlr.TxQ.Clear();
+        frmBFS9700RegCtrl Frm = new frmBFS9700RegCtrl(ref CBaseSynComHndlr.TxQ);
+        string FileName = System.IO.Path.GetTempFileName();
+        System.IO.File.WriteAllText(FileName, "7000000000,7,7\n8000000000,8,8");
+        // Presses Open in the file dialog (its file name set below), then OK on the loaded message.
+        Timer Answer = new Timer { Interval = 200, Enabled = true };
+        Answer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) if (f.Modal) f.AcceptButton.PerformClick(); };
+        try
+        {
+            Frm.Show();
+            Ctl<TabControl>(Frm, "tbCtrlRegs").SelectedTab = Ctl<TabPage>(Frm, "tbPg5NonVol");
+            ((OpenFileDialog)typeof(frmBFS9700RegCtrl).GetField("NvFileToOpen", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Frm)).FileName = FileName;
+            Ctl<Button>(Frm, "btnLoadNvFile").PerformClick();
+            CBaseSynComHndlr.TxQ.Clear();
+            Ctl<Button>(Frm, "btnSend").PerformClick();
+            Assert.Equal(new[] { "E0,7000000000,7,7", "E1,8000000000,8,8" }, CBaseSynComHndlr.TxQ.ToArray());
+        }
+        finally
+        {
+            Answer.Dispose();
+            System.IO.File.Delete(FileName);
+            Close(Frm);
+        }
+    }
+
+    [Fact]
+    public void Efs_RegisterCReplyFillsUnitInfoWhateverHmc832PageShows()
+    {
+        CBaseSynComHndlr.TxQ.Clear();
+        frmEFS9700RegCtrl Frm = new frmEFS9700RegCtrl(ref CBaseSynComHndlr.TxQ);
+        try
+        {
+            Frm.Show();
+            Reply(Frm, "{A?P6C1A2B3C}C");
+            Assert.Equal((decimal)0x1A2B3C, Ctl<NumericUpDown>(Frm, "numUpDnNvRegC").Value);
+        }
+        finally
+        {
+            Close(Frm);
+        }
+    }
 }
