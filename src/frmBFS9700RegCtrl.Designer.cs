@@ -310,10 +310,6 @@ namespace TalneRex
             this.chkBxTbPg4DivBit1 = CreateDiscreteChkBx(this.grpBxTbPg4Div, "chkBxTbPg4DivBit1", 1);
             this.chkBxTbPg4DivBit2 = CreateDiscreteChkBx(this.grpBxTbPg4Div, "chkBxTbPg4DivBit2", 2);
             this.chkBxTbPg4DivBit3 = CreateDiscreteChkBx(this.grpBxTbPg4Div, "chkBxTbPg4DivBit3", 3);
-            this.chkBxTbPg4DivBit0.CheckedChanged += new EventHandler(this.chkBxTbPg4DivBit0_CheckedChanged);
-            this.chkBxTbPg4DivBit1.CheckedChanged += new EventHandler(this.chkBxTbPg4DivBit1_CheckedChanged);
-            this.chkBxTbPg4DivBit2.CheckedChanged += new EventHandler(this.chkBxTbPg4DivBit2_CheckedChanged);
-            this.chkBxTbPg4DivBit3.CheckedChanged += new EventHandler(this.chkBxTbPg4DivBit3_CheckedChanged);
             this.lblDivRatio = CreateLbl(this.grpBxTbPg4Div, "lblDivRatio", new Point(11, 118), "Divider\r\nRatio");
             this.numUpDwnDivRatio = CreateNumUpDn(this.grpBxTbPg4Div, "numUpDwnDivRatio", new Point(6, 149), 30M);
             this.numUpDwnDivRatio.Minimum = 1M;

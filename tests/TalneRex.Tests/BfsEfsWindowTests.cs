@@ -126,7 +126,7 @@ public class BfsEfsWindowTests
     }
 
     [Fact]
-    public void Bfs_DividerRatioAtItsMaximumSetsTopDivBit()
+    public void Bfs_DividerRatioAtItsMaximumSetsAllFourDivBits()
     {
         CBaseSynComHndlr.TxQ.Clear();
         frmBFS9700RegCtrl Frm = new frmBFS9700RegCtrl(ref CBaseSynComHndlr.TxQ);
@@ -136,7 +136,9 @@ public class BfsEfsWindowTests
             Ctl<TabControl>(Frm, "tbCtrlRegs").SelectedTab = Ctl<TabPage>(Frm, "tbPg4Discretes");
             NumericUpDown Ratio = Ctl<NumericUpDown>(Frm, "numUpDwnDivRatio");
             Ratio.Value = Ratio.Maximum;
-            Assert.True(Ctl<CheckBox>(Frm, "chkBxTbPg4DivBit3").Checked);
+            Assert.Equal(30M, Ratio.Value);
+            for (int i = 0; i < 4; i++)
+                Assert.True(Ctl<CheckBox>(Frm, "chkBxTbPg4DivBit" + i).Checked);
         }
         finally
         {
