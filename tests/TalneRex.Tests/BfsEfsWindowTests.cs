@@ -124,4 +124,80 @@ public class BfsEfsWindowTests
             Close(Frm);
         }
     }
+
+    [Fact]
+    public void Bfs_NonVolRepliesFillTableAndList_SendQueuesEntriesOfSavedFile()
+    {
+        CBaseSynComHndlr.TxQ.Clear();
+        frmBFS9700RegCtrl Frm = new frmBFS9700RegCtrl(ref CBaseSynComHndlr.TxQ);
+        try
+        {
+            Frm.Show();
+            Ctl<TabControl>(Frm, "tbCtrlRegs").SelectedTab = Ctl<TabPage>(Frm, "tbPg5NonVol");
+            Ctl<Button>(Frm, "btnRefresh").PerformClick();
+            Assert.Equal("?E", CBaseSynComHndlr.TxQ.Dequeue());
+            Reply(Frm, "{A?E0,A1B2}C");
+            Reply(Frm, "{A?E1,C3D4}C");
+            Assert.Equal(new[] { "A1B2", "C3D4", "" }, Ctl<TextBox>(Frm, "txtBxTbPg5UpLdLst").Lines);
+            WaitForSend(Frm);
+            SaveAndLoadNvFile(Frm);
+            Ctl<Button>(Frm, "btnSend").PerformClick();
+            Assert.Equal(new[] { "E0,A1B2", "E1,C3D4" }, CBaseSynComHndlr.TxQ.ToArray());
+        }
+        finally
+        {
+            Close(Frm);
+        }
+    }
+
+    [Fact]
+    public void Efs_NonVolRepliesFillTableAndList_SendQueuesEntriesOfSavedFile()
+    {
+        CBaseSynComHndlr.TxQ.Clear();
+        frmEFS9700RegCtrl Frm = new frmEFS9700RegCtrl(ref CBaseSynComHndlr.TxQ);
+        try
+        {
+            Frm.Show();
+            Ctl<TabControl>(Frm, "tbCtrlRegs").SelectedTab = Ctl<TabPage>(Frm, "tbPg5NonVol");
+            Ctl<Button>(Frm, "btnRefresh").PerformClick();
+            Assert.Equal("?E", CBaseSynComHndlr.TxQ.Dequeue());
+            Reply(Frm, "{A?E0,A1B2}C");
+            Reply(Frm, "{A?E1,C3D4}C");
+            Assert.Equal(new[] { "A1B2", "C3D4", "" }, Ctl<TextBox>(Frm, "txtBxTbPg5UpLdLst").Lines);
+            WaitForSend(Frm);
+            SaveAndLoadNvFile(Frm);
+            Ctl<Button>(Frm, "btnSend").PerformClick();
+            Assert.Equal(new[] { "E0,A1B2", "E1,C3D4" }, CBaseSynComHndlr.TxQ.ToArray());
+        }
+        finally
+        {
+            Close(Frm);
+        }
+    }
+
+    internal static void WaitForSend(Form Frm)
+    {
+        for (int i = 0; i < 100 && !Ctl<Button>(Frm, "btnSend").Enabled; i++)
+        {
+            Application.DoEvents();
+            System.Threading.Thread.Sleep(50);
+        }
+    }
+
+    // Saves the Non-Vol table to a new file and loads it back through the window's own buttons; a
+    // timer answers each file dialog and message box with its accept button.
+    internal static void SaveAndLoadNvFile(Form Frm)
+    {
+        string File = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName());
+        using (Timer Tmr = new Timer { Interval = 100, Enabled = true })
+        {
+            Tmr.Tick += (s, e) => { foreach (Form F in Application.OpenForms.Cast<Form>().Where(F => F.Modal).ToArray()) F.AcceptButton.PerformClick(); };
+            foreach (string Dlg in new[] { "Save", "Open" })
+            {
+                ((FileDialog)Frm.GetType().GetField("NvFileTo" + Dlg, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Frm)).FileName = File;
+                Ctl<Button>(Frm, Dlg == "Save" ? "btnSaveNvFile" : "btnLoadNvFile").PerformClick();
+            }
+        }
+        System.IO.File.Delete(File);
+    }
 }
