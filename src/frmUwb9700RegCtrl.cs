@@ -188,7 +188,7 @@ namespace TalneRex
                 // them never reaches bit 27 or above.
                 SplitResp[5] = SplitResp[5].Substring(0, 2);// Firmware shows an extra bit in data field, Ignore the XMIT Bit
                 DiscreteData |= (Convert.ToUInt32(SplitResp[5],16) << 19);
-                HexToChkBxBits(DiscreteData, ref ChkBxTbPg3DiscreteBits, 26);
+                HexToChkBxBits(DiscreteData, ref ChkBxTbPg3DiscreteBits, 27);
             }
             catch (Exception Ex)
             {
