@@ -191,36 +191,16 @@ public class BfsEfsWindowTests
         }
     }
 
-    [Fact]
-    public void Bfs_NonVolRepliesFillTableAndList_SendQueuesEntriesOfSavedFile()
+    // Each window has its own Non-Vol code: ?E replies fill the table and the Upload list, and Send
+    // queues the E entries of the file the table was saved to and loaded from.
+    [Theory]
+    [InlineData(typeof(frmBFS9700RegCtrl))]
+    [InlineData(typeof(frmEFS9700RegCtrl))]
+    [InlineData(typeof(frmUwb3RegCtrl))]
+    public void NonVolRepliesFillTableAndList_SendQueuesEntriesOfSavedFile(System.Type Window)
     {
         CBaseSynComHndlr.TxQ.Clear();
-        frmBFS9700RegCtrl Frm = new frmBFS9700RegCtrl(ref CBaseSynComHndlr.TxQ);
-        try
-        {
-            Frm.Show();
-            Ctl<TabControl>(Frm, "tbCtrlRegs").SelectedTab = Ctl<TabPage>(Frm, "tbPg5NonVol");
-            Ctl<Button>(Frm, "btnRefresh").PerformClick();
-            Assert.Equal("?E", CBaseSynComHndlr.TxQ.Dequeue());
-            Reply(Frm, "{A?E0,A1B2}C");
-            Reply(Frm, "{A?E1,C3D4}C");
-            Assert.Equal(new[] { "A1B2", "C3D4", "" }, Ctl<TextBox>(Frm, "txtBxTbPg5UpLdLst").Lines);
-            WaitForSend(Frm);
-            SaveAndLoadNvFile(Frm);
-            Ctl<Button>(Frm, "btnSend").PerformClick();
-            Assert.Equal(new[] { "E0,A1B2", "E1,C3D4" }, CBaseSynComHndlr.TxQ.ToArray());
-        }
-        finally
-        {
-            Close(Frm);
-        }
-    }
-
-    [Fact]
-    public void Efs_NonVolRepliesFillTableAndList_SendQueuesEntriesOfSavedFile()
-    {
-        CBaseSynComHndlr.TxQ.Clear();
-        frmEFS9700RegCtrl Frm = new frmEFS9700RegCtrl(ref CBaseSynComHndlr.TxQ);
+        frmBaseSynthRegCtrl Frm = (frmBaseSynthRegCtrl)System.Activator.CreateInstance(Window, CBaseSynComHndlr.TxQ);
         try
         {
             Frm.Show();
@@ -252,7 +232,7 @@ public class BfsEfsWindowTests
 
     // Saves the Non-Vol table to a new file and loads it back through the window's own buttons; a
     // timer answers each file dialog and message box with its accept button.
-    internal static void SaveAndLoadNvFile(Form Frm)
+    static void SaveAndLoadNvFile(Form Frm)
     {
         string File = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName());
         using (Timer Tmr = new Timer { Interval = 100, Enabled = true })

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 using TalneRex;
 using Xunit;
 
-// The UWB (COM 9700 - 5.8-7.4) and UWB3 register windows, created as the main window creates them.
+// The UWB (COM 9700 - 5.8-7.4) register window, created as the main window creates it.
 public class UwbWindowTests
 {
     static T Ctl<T>(Form Frm, string Name) where T : Control
@@ -51,31 +51,6 @@ public class UwbWindowTests
             Ctl<CheckBox>(Frm, "chkBxTbPg3IfGainBit1").Checked = true;
             Ctl<Button>(Frm, "btnSend").PerformClick();
             Assert.Equal("D,A5,3,F,2,81", CBaseSynComHndlr.TxQ.Peek());
-        }
-        finally
-        {
-            Close(Frm);
-        }
-    }
-
-    [Fact]
-    public void Uwb3_NonVolRepliesFillTableAndList_SendQueuesEntriesOfSavedFile()
-    {
-        CBaseSynComHndlr.TxQ.Clear();
-        frmUwb3RegCtrl Frm = new frmUwb3RegCtrl(ref CBaseSynComHndlr.TxQ);
-        try
-        {
-            Frm.Show();
-            Ctl<TabControl>(Frm, "tbCtrlRegs").SelectedTab = Ctl<TabPage>(Frm, "tbPg5NonVol");
-            Ctl<Button>(Frm, "btnRefresh").PerformClick();
-            Assert.Equal("?E", CBaseSynComHndlr.TxQ.Dequeue());
-            Reply(Frm, "{A?E0,A1B2}C");
-            Reply(Frm, "{A?E1,C3D4}C");
-            Assert.Equal(new[] { "A1B2", "C3D4", "" }, Ctl<TextBox>(Frm, "txtBxTbPg5UpLdLst").Lines);
-            BfsEfsWindowTests.WaitForSend(Frm);
-            BfsEfsWindowTests.SaveAndLoadNvFile(Frm);
-            Ctl<Button>(Frm, "btnSend").PerformClick();
-            Assert.Equal(new[] { "E0,A1B2", "E1,C3D4" }, CBaseSynComHndlr.TxQ.ToArray());
         }
         finally
         {
