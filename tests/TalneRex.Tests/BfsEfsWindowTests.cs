@@ -5,26 +5,11 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic.PowerPacks;
 using TalneRex;
 using Xunit;
+using static TalneRex.Tests.Ui;
 
 // The BFS and EFS register windows, created as the main window creates them.
 public class BfsEfsWindowTests
 {
-    static T Ctl<T>(Form Frm, string Name) where T : Control
-    {
-        return (T)Frm.Controls.Find(Name, true)[0];
-    }
-
-    static void Reply(frmBaseSynthRegCtrl Frm, string RcvData)
-    {
-        Frm.frmRegCtrl_SerRcv(null, new SynRcvEventArgs { RcvData = RcvData });
-    }
-
-    static void Close(frmBaseSynthRegCtrl Frm)
-    {
-        CBaseSynComHndlr.SynRcv -= Frm.frmRegCtrl_SerRcv;
-        Frm.Dispose();
-    }
-
     [Fact]
     public void Bfs_RefreshQueuesQueries_DiscreteReplyFillsPage()
     {
@@ -153,22 +138,16 @@ public class BfsEfsWindowTests
         frmBFS9700RegCtrl Frm = new frmBFS9700RegCtrl(ref CBaseSynComHndlr.TxQ);
         string FileName = System.IO.Path.GetTempFileName();
         System.IO.File.WriteAllText(FileName, "7000000000,7,7\n8000000000,8,8");
-        // Presses Open in the file dialog (its file name set below), then OK on the loaded message.
-        Timer Answer = new Timer { Interval = 200, Enabled = true };
-        Answer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) if (f.Modal) f.AcceptButton.PerformClick(); };
         try
         {
             Frm.Show();
-            Ctl<TabControl>(Frm, "tbCtrlRegs").SelectedTab = Ctl<TabPage>(Frm, "tbPg5NonVol");
-            ((OpenFileDialog)typeof(frmBFS9700RegCtrl).GetField("NvFileToOpen", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Frm)).FileName = FileName;
-            Ctl<Button>(Frm, "btnLoadNvFile").PerformClick();
+            NvFileThroughDialog(Frm, "Open", FileName);
             CBaseSynComHndlr.TxQ.Clear();
             Ctl<Button>(Frm, "btnSend").PerformClick();
             Assert.Equal(new[] { "E0,7000000000,7,7", "E1,8000000000,8,8" }, CBaseSynComHndlr.TxQ.ToArray());
         }
         finally
         {
-            Answer.Dispose();
             System.IO.File.Delete(FileName);
             Close(Frm);
         }
@@ -211,7 +190,10 @@ public class BfsEfsWindowTests
             Reply(Frm, "{A?E1,C3D4}C");
             Assert.Equal(new[] { "A1B2", "C3D4", "" }, Ctl<TextBox>(Frm, "txtBxTbPg5UpLdLst").Lines);
             WaitForSend(Frm);
-            SaveAndLoadNvFile(Frm);
+            string FileName = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName());
+            NvFileThroughDialog(Frm, "Save", FileName);
+            NvFileThroughDialog(Frm, "Open", FileName);
+            System.IO.File.Delete(FileName);
             Ctl<Button>(Frm, "btnSend").PerformClick();
             Assert.Equal(new[] { "E0,A1B2", "E1,C3D4" }, CBaseSynComHndlr.TxQ.ToArray());
         }
@@ -219,31 +201,5 @@ public class BfsEfsWindowTests
         {
             Close(Frm);
         }
-    }
-
-    internal static void WaitForSend(Form Frm)
-    {
-        for (int i = 0; i < 100 && !Ctl<Button>(Frm, "btnSend").Enabled; i++)
-        {
-            Application.DoEvents();
-            System.Threading.Thread.Sleep(50);
-        }
-    }
-
-    // Saves the Non-Vol table to a new file and loads it back through the window's own buttons; a
-    // timer answers each file dialog and message box with its accept button.
-    static void SaveAndLoadNvFile(Form Frm)
-    {
-        string File = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName());
-        using (Timer Tmr = new Timer { Interval = 100, Enabled = true })
-        {
-            Tmr.Tick += (s, e) => { foreach (Form F in Application.OpenForms.Cast<Form>().Where(F => F.Modal).ToArray()) F.AcceptButton.PerformClick(); };
-            foreach (string Dlg in new[] { "Save", "Open" })
-            {
-                ((FileDialog)Frm.GetType().GetField("NvFileTo" + Dlg, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Frm)).FileName = File;
-                Ctl<Button>(Frm, Dlg == "Save" ? "btnSaveNvFile" : "btnLoadNvFile").PerformClick();
-            }
-        }
-        System.IO.File.Delete(File);
     }
 }

@@ -5,51 +5,16 @@ using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.PowerPacks;
 using Xunit;
+using static TalneRex.Tests.Ui;
 
 namespace TalneRex.Tests
 {
     // The C3LS (COM 9700) register window, created as the main window creates it.
     public class C3lsWindowTests
     {
-        static T Ctl<T>(Form Frm, string Name) where T : Control
-        {
-            return (T)Frm.Controls.Find(Name, true)[0];
-        }
-
         static object Field(Form Frm, string Name)
         {
             return typeof(frmC3LS9700RegCtrl).GetField(Name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Frm);
-        }
-
-        static void Reply(frmBaseSynthRegCtrl Frm, string RcvData)
-        {
-            Frm.frmRegCtrl_SerRcv(null, new SynRcvEventArgs { RcvData = RcvData });
-        }
-
-        // Clicks the window's button and accepts the file dialog it opens with FileName (Mono's dialog is a form).
-        static void ClickThroughDialog(Form Frm, string Dialog, string FileName, string Button)
-        {
-            Ctl<TabControl>(Frm, "tbCtrlRegs").SelectedTab = Ctl<TabPage>(Frm, "tbPg5NonVol");
-            ((FileDialog)Field(Frm, Dialog)).FileName = FileName;
-            using (Timer Accept = new Timer { Interval = 100 })
-            {
-                Accept.Tick += (s, e) =>
-                {
-                    Form Dlg = Application.OpenForms[Application.OpenForms.Count - 1];
-                    if (Dlg != Frm && Dlg.Modal && Dlg.AcceptButton != null)
-                        Dlg.AcceptButton.PerformClick();
-                    else if (Dlg != Frm && Dlg.Modal)
-                        Dlg.Close();
-                };
-                Accept.Start();
-                Ctl<Button>(Frm, Button).PerformClick();
-            }
-        }
-
-        static void Close(frmBaseSynthRegCtrl Frm)
-        {
-            CBaseSynComHndlr.SynRcv -= Frm.frmRegCtrl_SerRcv;
-            Frm.Dispose();
         }
 
         [Fact]
@@ -118,13 +83,13 @@ namespace TalneRex.Tests
                 Ctl<NumericUpDown>(Frm, "numUpDwnNv9700Addr7").Value = 0x42;
                 Ctl<NumericUpDown>(Frm, "numUpDwnNvLocOsc3").Value = 0x123456;
                 Ctl<NumericUpDown>(Frm, "numUpDwnNvSky9").Value = 0xBEEF;
-                ClickThroughDialog(Frm, "NvFileToSave", File, "btnSaveNvFile");
+                NvFileThroughDialog(Frm, "Save", File);
                 Assert.True(System.IO.File.Exists(File));
 
                 Close(Frm);
                 Frm = new frmC3LS9700RegCtrl(ref CBaseSynComHndlr.TxQ);
                 Frm.Show();
-                ClickThroughDialog(Frm, "NvFileToOpen", File, "btnLoadNvFile");
+                NvFileThroughDialog(Frm, "Open", File);
                 Assert.Equal(9750000000M, Ctl<NumericUpDown>(Frm, "numUpDwnNvFreq").Value);
                 Assert.Equal(0x42, Ctl<NumericUpDown>(Frm, "numUpDwnNv9700Addr7").Value);
                 Assert.Equal(0x123456, Ctl<NumericUpDown>(Frm, "numUpDwnNvLocOsc3").Value);

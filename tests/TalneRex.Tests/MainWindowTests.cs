@@ -33,16 +33,10 @@ namespace TalneRex.Tests
                     Assert.False(Find<CheckBox>(reg, "chkBxTbPg1Bit1").Checked);
                     Assert.True(Find<CheckBox>(reg, "chkBxTbPg1Bit8").Checked);
 
-                    // The refresh of the first show locks Send until its countdown on the window's timer ends.
-                    Button send = Find<Button>(reg, "btnSend");
-                    for (int i = 0; i < 100 && !send.Enabled; i++)
-                    {
-                        Application.DoEvents();
-                        System.Threading.Thread.Sleep(50);
-                    }
+                    Ui.WaitForSend(reg);
                     CBaseSynComHndlr.TxQ.Clear();
                     Find<CheckBox>(reg, "chkBxTbPg1Bit8").Checked = false;
-                    send.PerformClick();
+                    Find<Button>(reg, "btnSend").PerformClick();
                     Assert.Equal("P00000005", CBaseSynComHndlr.TxQ.Peek());
 
                     main.Connect("Generic (COM 9700)", "NONE", "A");

@@ -1,17 +1,13 @@
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static TalneRex.Tests.Ui;
 
 namespace TalneRex.Tests
 {
     // The SPI register windows (BTE 9600 BCD, SLFS SPI Binary), opened from the main window for an LPT port.
     public class SpiWindowTests
     {
-        static T Ctl<T>(Control Frm, string Name) where T : Control
-        {
-            return (T)Frm.Controls.Find(Name, true)[0];
-        }
-
         // The page's Defaults put back the box the test turned over; Send queues the defaults.
         [Theory]
         [InlineData("BTE (9600 BCD)", "tbPg5Discretes", "chkBxTbPg5GainBit0", "D,34,8,0,0,0")]

@@ -1,26 +1,11 @@
 using System.Windows.Forms;
 using TalneRex;
 using Xunit;
+using static TalneRex.Tests.Ui;
 
 // The UWB (COM 9700 - 5.8-7.4) register window, created as the main window creates it.
 public class UwbWindowTests
 {
-    static T Ctl<T>(Form Frm, string Name) where T : Control
-    {
-        return (T)Frm.Controls.Find(Name, true)[0];
-    }
-
-    static void Reply(frmBaseSynthRegCtrl Frm, string RcvData)
-    {
-        Frm.frmRegCtrl_SerRcv(null, new SynRcvEventArgs { RcvData = RcvData });
-    }
-
-    static void Close(frmBaseSynthRegCtrl Frm)
-    {
-        CBaseSynComHndlr.SynRcv -= Frm.frmRegCtrl_SerRcv;
-        Frm.Dispose();
-    }
-
     [Fact]
     public void Uwb_PllAndDiscreteRepliesSetBoxes_SendQueuesTicked()
     {
@@ -44,8 +29,7 @@ public class UwbWindowTests
             Assert.True(Ctl<CheckBox>(Frm, "chkBxTbPg3VcoCtrlBit0").Checked);
             Assert.True(Ctl<CheckBox>(Frm, "chkBxTbPg3VcoCtrlBit7").Checked);
 
-            // The refresh of the first show locks Send until its countdown ends.
-            BfsEfsWindowTests.WaitForSend(Frm);
+            WaitForSend(Frm);
             CBaseSynComHndlr.TxQ.Clear();
             Ctl<TabControl>(Frm, "tbCtrlRegs").SelectedTab = Ctl<TabPage>(Frm, "TbPg3Discretes");
             Ctl<CheckBox>(Frm, "chkBxTbPg3IfGainBit1").Checked = true;
