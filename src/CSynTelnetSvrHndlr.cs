@@ -72,7 +72,7 @@ namespace TalneRex
             Console.WriteLine("Listening on : [{0}] {1}:{2}", strHostName, aryLocalAddr[0], 23);
 
             // Create the listening socket...
-            Socket listener = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+            Socket listener = new Socket(aryLocalAddr[0].AddressFamily, SocketType.Stream, ProtocolType.Tcp);
             IPEndPoint ipLocal = new IPEndPoint(aryLocalAddr[0], 23);
             // Bind to local IP Address...
             listener.Bind(ipLocal);
@@ -108,7 +108,14 @@ namespace TalneRex
             // EndAccept must come before re-arming, and the re-arm is what lets a later client
             // connect; without it only one connection is ever accepted.
             Socket listener = (Socket)ar.AsyncState;
-            NewConnection(listener.EndAccept(ar));
+            try
+            {
+                NewConnection(listener.EndAccept(ar));
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine("Error accepting client {0} ", ex.Message);
+            }
             listener.BeginAccept(new AsyncCallback(OnConnectRequest), listener);
         }
 
@@ -223,6 +230,8 @@ namespace TalneRex
             Encoding.ASCII.GetBytes(WrData, 0, WrData.Length, Wrbyte, 0);
             // Send the message to the first client
 
+            if (m_aryClients.Count < 1)
+                return;
             SocketChatClient client = (SocketChatClient)m_aryClients[0];
             // Only the first client in the list receives commands.
             try
@@ -260,6 +269,7 @@ namespace TalneRex
             {
                 Console.WriteLine("Client {0}, disconnected", client.Sock.RemoteEndPoint);
                 client.Sock.Close();
+                m_aryClients.Remove(client);
                 TelnetConnected = false;
                 return;
             }
