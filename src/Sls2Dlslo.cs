@@ -481,7 +481,7 @@ namespace TalneRex
 
                // For example, with min 100,000,000, max 200,000,000 and step 25,000,000, both
                // values divide evenly.
-               if (((minFrequency % stepSize) != 0) || ((maxFrequency % stepSize) != 0))
+               if ((stepSize != 0) && (((minFrequency % stepSize) != 0) || ((maxFrequency % stepSize) != 0)))
                {
                   error_msg = "Minimum and maximum frequency must be evenly divisible by the step size.";
                   general_error_msg_list.Add(error_msg);
@@ -493,7 +493,7 @@ namespace TalneRex
                   error_msg = "Step size must be less than or equal to the minimum frequency.";
                   general_error_msg_list.Add(error_msg);
                }
-               else if (stepSize < 0)
+               else if (stepSize <= 0)
                {
                   error_msg = "Step size must be a positive number.";
                   general_error_msg_list.Add(error_msg);
@@ -814,7 +814,7 @@ namespace TalneRex
                long freq2;
                for (int extRefCt = 0; extRefCt < numOfExtRefs; ++extRefCt)
                {
-                  if (vcxoPathSettings == BYPASS_MODE)
+                  if ((vcxoPathSettings == BYPASS_MODE) || !lmxLoInputSignal)
                   {
                      freq = extRefAdfSettings[extRefCt].extRef;
                      if ((freq < 40000000) || (freq > 70000000))
