@@ -598,8 +598,13 @@ namespace TalneRex
             txtBxSetStepSize.Text = "";
 
             ckBxSetLmxLoDblr.Checked = false;
+            txtBxSetLoMultiplier.Text = "1";
             txtBxBand0Pwr.Text = "";
             txtBxBand0Cp.Text = "";
+            ckBxBand1En.Checked = false;
+            ckBxBand2En.Checked = false;
+            ckBxBand3En.Checked = false;
+            ckBxBand4En.Checked = false;
             txtBxSetLmxBandFreq1.Text = "";
             txtBxBand1Pwr.Text = "";
             txtBxBand1Cp.Text = "";
