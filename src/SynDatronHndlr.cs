@@ -143,6 +143,7 @@ namespace TalneRex
                             UartComPort.DiscardInBuffer();
                             RcvStr = "";
                             EchoStr = "";
+                            return;
                         }
                         break;
 
