@@ -443,9 +443,20 @@ namespace TalneRex
         //--------------------
         public void ProcessPllResponse(string Resp)
         {
-            // This conversion is outside any try. A non-decimal loop digit throws out of the
-            // handler.
-            int tmp = Convert.ToInt16(Resp.Substring(4, 1));
+            // A reply that is too short or does not parse is ignored.
+            int tmp;
+            int RespAddr;
+            UInt32 RespData;
+            try
+            {
+                tmp = Convert.ToInt16(Resp.Substring(4, 1));
+                RespAddr = Convert.ToInt16(Resp.Substring(5, 1), 16);
+                RespData = Convert.ToUInt32(Resp.Substring(6, 6), 16);
+            }
+            catch
+            {
+                return;
+            }
             CheckBox[] ChkBxPllBits;
             switch (tmp)
             {
@@ -456,11 +467,10 @@ namespace TalneRex
             }
             // Replies for an address other than the one currently selected are ignored. This
             // covers replies that arrive after the user has switched the combo.
-            if (CmbBxAddr[tmp].SelectedIndex == Convert.ToInt16(Resp.Substring(5, 1), 16))
+            if (CmbBxAddr[tmp].SelectedIndex == RespAddr)
             {
                 // Only 24 bits arrive. The shift leaves zeros, so boxes 24–31 are always cleared.
                 // For example, "000005" checks bits 0 and 2 only.
-                UInt32 RespData = Convert.ToUInt32(Resp.Substring(6, 6), 16);
                 for (int i = 0; i < ChkBxPllBits.Length; i++)
                 {
                     if (1 == (1 & RespData))
