@@ -19,6 +19,7 @@ namespace TalneRex
             // This must run after InitializeComponent, which creates cmbBxComPort and fills it
             // with the designer items that this call clears.
             this.FillCmbBxPortSel();
+            this.cmbBxComPort.SelectedIndex = 0;
             this.cmbBxAddress.SelectedIndex = 0;
             this.cmbBxSynSel.SelectedIndex = 0;
             return;
