@@ -319,10 +319,10 @@ namespace TalneRex {
             // from late responses.
             if (this.Visible == false) return;
             try {
-                // A mode reply carries "?MOD" right after the two character prefix; the six
+                // A mode reply carries "?MOD" right after the two character prefix; up to six
                 // characters from index 2 are checked for it before the general single-letter
                 // routing, since "M" has no case in the switch below.
-                synRxDataCmd = synRxDataString.Substring(2, 6);
+                synRxDataCmd = synRxDataString.Substring(2, Math.Min(6, synRxDataString.Length - 2));
                 if (synRxDataCmd.Contains("?MOD")) {
                     // The mode is the single digit at index 6, right after the two character
                     // prefix and "?MOD". A non-digit there throws and the reply is dropped by the
