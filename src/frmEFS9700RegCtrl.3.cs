@@ -704,11 +704,13 @@ namespace TalneRex
                 {
                     StreamWriter SaveNvFile = new StreamWriter(NvFileToSave.FileName);
                     int i = 0;
-                    // Entries are written exactly as stored, including their "E<i>," prefixes, up
-                    // to the "0" marker.
+                    // Entries are written up to the "0" marker, without the "E<i>," prefix that a
+                    // load gives them, so the file can be loaded again.
                     while (!NvmCmdArry[i].StartsWith("0"))	// End of Nv Commands
                     {
-                        string S1 = NvmCmdArry[i++];
+                        string S1 = NvmCmdArry[i];
+                        string Prefix = "E" + i++ + ",";
+                        if (S1.StartsWith(Prefix)) S1 = S1.Substring(Prefix.Length);
                         SaveNvFile.WriteLine(S1);
                     }
 
