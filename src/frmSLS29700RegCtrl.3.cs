@@ -208,6 +208,15 @@ namespace TalneRex
             }
 
 
+            // The counts are checked against the model's stored ones before the erase, so counts
+            // above them queue nothing.
+            if (numUpDnNvNumExtRefs.Value > Convert.ToDecimal(myDataTable.Rows[0]["NumExtRefs"])
+                || (txtBxSynthMode.Text.Equals("Synthesizer + LO") && numUpDnNvNumLos.Value > Convert.ToDecimal(myDataTable.Rows[0]["NumLos"])))
+            {
+                MessageBox.Show("The model has fewer stored external references or LOs than the counts entered.");
+                return;
+            }
+
             // After the erase, the min and max are written with fixed values first and then
             // rewritten with the values from the form.
             RegCtrlTxQ.Enqueue("$ERS");
@@ -265,8 +274,8 @@ namespace TalneRex
                     MessageBox.Show("Error connecting to the database, check your network connection.");
                     return;
                 }
-                // Reads as many LO rows as the form's LO count says. A count above the number of
-                // database rows throws IndexOutOfRange partway through sending.
+                // Reads as many LO rows as the form's LO count says. The count was checked against
+                // the model's stored count before the erase.
                 for (int i = 0; i < Convert.ToInt16(numUpDnNvNumLos.Value); i++)
                 {
                     send12DigitCmd("$C1," + (i+1) + ",", Convert.ToUInt64(myDataTable.Rows[i]["LoFreqHz"].ToString()));
