@@ -376,11 +376,13 @@ namespace TalneRex
                 {
                     StreamWriter NvStream = new StreamWriter(NvFileToSave.FileName);
                     int n = 0;
-                    // Saving writes each stored command with its "E<index>," prefix and stops at
-                    // the "0" end marker.
+                    // Saving writes each stored command without the "E<index>," prefix that a load
+                    // gives it and stops at the "0" end marker.
                     while(!NvmCmdArry[n].StartsWith("0"))
                     {
-                        string CmdStrOut = NvmCmdArry[n++];
+                        string CmdStrOut = NvmCmdArry[n];
+                        string Prefix = "E" + n++ + ",";
+                        if (CmdStrOut.StartsWith(Prefix)) CmdStrOut = CmdStrOut.Substring(Prefix.Length);
                         NvStream.WriteLine(CmdStrOut);
                     }
                     NvStream.Close();
