@@ -103,7 +103,14 @@ namespace TalneRex
                 {
                     case "P":
                     case "p":
-                        ProcessPllResponse(RcvdData);
+                        try
+                        {
+                            ProcessPllResponse(RcvdData);
+                        }
+                        catch (Exception)
+                        {
+                            // A malformed PLL reply is dropped, as for the header check above.
+                        }
                         break;
                     case "D":
                     case "d":
