@@ -637,10 +637,12 @@ namespace TalneRex
           StreamWriter sw = new StreamWriter(this.NvFileToSave.FileName);
           int count = 0;
           // Writes every entry up to the first one that starts with "0", which is the end marker
-          // placed by the loader.
+          // placed by the loader, without the "E<n>," prefix that a load gives it.
           while (!NvmCmdArry[count].StartsWith("0"))
           {
-            string sbuf = NvmCmdArry[count++];
+            string sbuf = NvmCmdArry[count];
+            string Prefix = "E" + count++ + ",";
+            if (sbuf.StartsWith(Prefix)) sbuf = sbuf.Substring(Prefix.Length);
             sw.WriteLine(sbuf);
           }
           sw.Close();
