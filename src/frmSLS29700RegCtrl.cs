@@ -624,11 +624,9 @@ namespace TalneRex
                     try
                     {
                         // Check for readback badly formed
-                        RspVal = RcvDataStr.Substring(2, 6);
-                        // Bytes 2 to 7 of the reply are checked for this marker. If it is found,
-                        // "$R" is queued and nothing else is done with the reply. A reply shorter
-                        // than 8 characters makes Substring throw, and the catch below drops it
-                        // silently. So every reply handled here must be at least that long.
+                        RspVal = RcvDataStr.Substring(2, Math.Min(6, RcvDataStr.Length - 2));
+                        // Up to six bytes from index 2 of the reply are checked for this marker. If
+                        // it is found, "$R" is queued and nothing else is done with the reply.
                         if (RspVal.Contains("$C0,2}"))
                         {
                             RegCtrlTxQ.Enqueue("$R");
