@@ -463,7 +463,14 @@ namespace TalneRex
                     {
                         case "p":
                         case "P":
-                            ProcessPllResponse(tmpMsg);
+                            try
+                            {
+                                ProcessPllResponse(tmpMsg);
+                            }
+                            catch
+                            {
+                                // A malformed PLL reply is dropped.
+                            }
                             break;
 
                         case "d":

@@ -259,7 +259,14 @@ namespace TalneRex
                             break;
                         case "p":
                         case "P":
-                            ProcessPllResponse(RcvData);
+                            try
+                            {
+                                ProcessPllResponse(RcvData);
+                            }
+                            catch
+                            {
+                                // A malformed PLL reply is dropped.
+                            }
                             break;
                         case "d":
                         case "D":

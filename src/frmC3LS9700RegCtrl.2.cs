@@ -50,8 +50,8 @@ namespace TalneRex
 
             // The response is expected to carry the PLL number in character 4, the register
             // address as one hex digit in character 5, and six hex digits of register data in
-            // characters 6 to 11. A shorter response throws here or below, and nothing catches it
-            // in this method.
+            // characters 6 to 11. A shorter response throws here or below, and the caller drops
+            // it.
             PllNum = Convert.ToInt16(Resp.Substring(4, 1));
 
             switch (PllNum)

@@ -323,7 +323,14 @@ namespace TalneRex
 					case "P":
 					case "p":
 						// Send PLL response
-						ProcessPllResponse(RcvData);
+						try
+						{
+							ProcessPllResponse(RcvData);
+						}
+						catch
+						{
+							// A malformed PLL reply is dropped.
+						}
 						break;
 					case "D":
 					case "d":

@@ -162,7 +162,14 @@ namespace TalneRex
                         break;
                     case "p":
                     case "P":
-                        ProcessPllResponse(TmpStr);
+                        try
+                        {
+                            ProcessPllResponse(TmpStr);
+                        }
+                        catch
+                        {
+                            // A malformed PLL reply is dropped.
+                        }
                         break;
                     case "d":
                     case "D":

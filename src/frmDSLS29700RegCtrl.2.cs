@@ -174,7 +174,7 @@ namespace TalneRex
         {
             // Response layout: character 4 is the PLL number, characters 5-6 the register address
             // in hex, characters 7-12 the register value as six hex digits. A shorter string
-            // throws here, and nothing in this method catches it.
+            // throws here, and the caller drops it.
             int PllNum = Convert.ToInt16(Resp.Substring(4, 1));
             int RegAddr;
             CheckBox[] ChkBxTbPgBits;

@@ -367,7 +367,8 @@ namespace TalneRex {
             switch (synRxDataCmd) {
                 case "p":
                 case "P":
-                    ProcessPllResponse(synRxDataString);
+                    try { ProcessPllResponse(synRxDataString); }
+                    catch { }   // A malformed PLL reply is dropped.
                     break;
                 case "d":
                 case "D":

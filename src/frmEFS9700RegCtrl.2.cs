@@ -267,8 +267,7 @@ public partial class frmEFS9700RegCtrl : frmBaseSynthRegCtrl
 	public void ProcessPllResponse(string Resp)
 	{
         // The character at offset 4 is the PLL address, read as decimal; any value outside 0 to 6
-        // returns here with no change, and a non-digit throws because this method has no try
-        // block.
+        // returns here with no change, and a non-digit throws, so the caller drops the reply.
         int PllAdd = System.Convert.ToInt16(Resp.Substring(4, 1));
         CheckBox[] ChkBx;
 		switch (PllAdd)

@@ -163,7 +163,14 @@ namespace TalneRex
                             break;
                         case "P":
                         case "p":
-                            ProcessPllResponse(Command);
+                            try
+                            {
+                                ProcessPllResponse(Command);
+                            }
+                            catch
+                            {
+                                // A malformed PLL reply is dropped.
+                            }
                             break;
                         case "E":
                         case "e":

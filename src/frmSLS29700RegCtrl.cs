@@ -679,7 +679,14 @@ namespace TalneRex
                         case "p":
                         case "P":
                             {
-                                ProcessPllResponse(RcvDataStr);
+                                try
+                                {
+                                    ProcessPllResponse(RcvDataStr);
+                                }
+                                catch
+                                {
+                                    // A malformed PLL reply is dropped.
+                                }
                                 return;
                             }
 

@@ -359,11 +359,25 @@ namespace TalneRex
                         break;
 
                     case "P":
-                        ProcessPllResponse(inRespStr);
+                        try
+                        {
+                            ProcessPllResponse(inRespStr);
+                        }
+                        catch
+                        {
+                            // A malformed PLL reply is dropped.
+                        }
                         break;
 
                     case "p":
-                        ProcessPllResponse(inRespStr);
+                        try
+                        {
+                            ProcessPllResponse(inRespStr);
+                        }
+                        catch
+                        {
+                            // A malformed PLL reply is dropped.
+                        }
                         break;
 
                     case "D":
