@@ -188,14 +188,19 @@ public class BfsEfsWindowTests
             Assert.Equal("?E", CBaseSynComHndlr.TxQ.Dequeue());
             Reply(Frm, "{A?E0,A1B2}C");
             Reply(Frm, "{A?E1,C3D4}C");
-            Assert.Equal(new[] { "A1B2", "C3D4", "" }, Ctl<TextBox>(Frm, "txtBxTbPg5UpLdLst").Lines);
+            Reply(Frm, "{A?E2,D,0,0,F}C");
+            Assert.Equal(new[] { "A1B2", "C3D4", "D,0,0,F", "" }, Ctl<TextBox>(Frm, "txtBxTbPg5UpLdLst").Lines);
             WaitForSend(Frm);
             string FileName = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName());
             NvFileThroughDialog(Frm, "Save", FileName);
             NvFileThroughDialog(Frm, "Open", FileName);
             System.IO.File.Delete(FileName);
+            // A loaded table saved again loads the same.
+            NvFileThroughDialog(Frm, "Save", FileName);
+            NvFileThroughDialog(Frm, "Open", FileName);
+            System.IO.File.Delete(FileName);
             Ctl<Button>(Frm, "btnSend").PerformClick();
-            Assert.Equal(new[] { "E0,A1B2", "E1,C3D4" }, CBaseSynComHndlr.TxQ.ToArray());
+            Assert.Equal(new[] { "E0,A1B2", "E1,C3D4", "E2,D,0,0,F" }, CBaseSynComHndlr.TxQ.ToArray());
         }
         finally
         {

@@ -245,6 +245,9 @@ namespace TalneRex.Tests
             {
                 main.Show();
                 main.Connect("UWB3 (COM TELNET)", Port, "A");
+                // A frequency set before the device connects does not stop the sending.
+                Find<Button>(main, "btnSetFreq").PerformClick();
+                Thread.Sleep(200);
                 using (var dev = new StandIn("--type UWB3 --telnet"))
                 {
                     try

@@ -22,6 +22,20 @@ namespace TalneRex.Tests
                 Assert.Equal(new object[] { "SLS2-EXAMPLE" }, models.Items.Cast<object>());
                 models.SelectedIndex = 0;
                 Assert.Equal("Synthesizer + LO", form.Controls.Find("txtBxSynthMode", true)[0].Text);
+
+                // Send with more external references than the model stores queues nothing, not even
+                // the erase.
+                form.Show();
+                Ui.Ctl<TabControl>(form, "tbCtrlRegs").SelectedTab = Ui.Ctl<TabPage>(form, "tbPg5UnitInfo");
+                Ui.Ctl<NumericUpDown>(form, "numUpDnNvNumExtRefs").Value++;
+                Ui.WaitForSend(form);
+                CBaseSynComHndlr.TxQ.Clear();
+                using (Timer answer = new Timer { Interval = 200, Enabled = true })
+                {
+                    answer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) if (f.Modal) f.Close(); };
+                    Ui.Ctl<Button>(form, "btnSend").PerformClick();
+                }
+                Assert.Empty(CBaseSynComHndlr.TxQ);
             }
             finally
             {

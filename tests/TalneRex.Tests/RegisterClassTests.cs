@@ -30,6 +30,10 @@ namespace TalneRex.Tests
                 Assert.True(Box(form, "chkBxLpABit23").Checked);
                 Assert.False(Box(form, "chkBxLpABit0").Checked);
                 Assert.False(Box(form, "chkBxLpABit22").Checked);
+
+                // A truncated PLL reply is dropped.
+                form.frmRegCtrl_SerRcv(null, new SynRcvEventArgs { RcvData = "{A?P2}C" });
+                Assert.True(Box(form, "chkBxLpABit23").Checked);
             }
             finally
             {

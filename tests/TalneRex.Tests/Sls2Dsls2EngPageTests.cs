@@ -66,5 +66,12 @@ namespace TalneRex.Tests
                 CBaseSynComHndlr.TxQ.Clear();
             }
         }
+
+        [Fact]
+        public void ZeroStepSizeIsReportedAsAnError()
+        {
+            Sls2Dlslo synth = new Sls2Dlslo { oscSynthFlag = true, minFrequency = 100000000, maxFrequency = 200000000, stepSize = 0 };
+            Assert.Contains("Step size must be a positive number.", synth.checkForInvalidConfiguration());
+        }
     }
 }

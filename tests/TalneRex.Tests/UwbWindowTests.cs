@@ -19,6 +19,9 @@ public class UwbWindowTests
             Assert.True(Ctl<CheckBox>(Frm, "chkBxTbPg2Bit0").Checked);
             Assert.False(Ctl<CheckBox>(Frm, "chkBxTbPg2Bit1").Checked);
             Assert.True(Ctl<CheckBox>(Frm, "chkBxTbPg2Bit8").Checked);
+            // A truncated PLL reply is dropped.
+            Reply(Frm, "{A?P1}C");
+            Assert.True(Ctl<CheckBox>(Frm, "chkBxTbPg2Bit8").Checked);
 
             // UXN14 A5, UXM15 3, gain F, IF gain 0, VCO control 81
             Reply(Frm, "{A?D,A5,3,F,0,81}C");
