@@ -279,7 +279,7 @@ namespace TalneRex
             }
             chkSum = (byte)(chkSum+32);
 
-            data[MsgStr.Length] = (byte)chkSum;         
+            data[MsgStr.Length] = chkSum;         
             MsgStr = System.Text.Encoding.ASCII.GetString(data);
                 
             return MsgStr;
