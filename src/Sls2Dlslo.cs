@@ -255,13 +255,13 @@ namespace TalneRex
          if (!oscSynthFlag)
             configMode = BYPASS_MODE;
          else if ((!parallelTuneFlag) && (!loActiveFlag) && (oscSynthFlag))
-            configMode = 1;
+            configMode = SynthMode.synth;
          else if ((!parallelTuneFlag) && (loActiveFlag) && (oscSynthFlag))
-            configMode = 2;
+            configMode = SynthMode.synthWLo;
          else if ((parallelTuneFlag) && (!loActiveFlag) && (oscSynthFlag))
-            configMode = 3;
+            configMode = SynthMode.synthWTwoTwentyEighty;
          else if ((parallelTuneFlag) && (loActiveFlag) && (oscSynthFlag))
-            configMode = 4;
+            configMode = SynthMode.synthWTwoTwentyEightyLo;
                  
          //next if vcxos are bypassed use refclk values for configuration. Otherwise use the vcxo freq
          long outputFreq;

@@ -132,19 +132,19 @@ namespace TalneRex {
             // alone, and 1 for a plain synthesizer. An oscillator gets 0 whatever its LO and PT
             // flags are.
             if (mySynth.oscSynthFlag == false) {
-                mySynth.configMode = 0x00;
+                mySynth.configMode = Sls2Dlslo.SynthMode.oscMode;
             }
             else if (mySynth.parallelTuneFlag && mySynth.loActiveFlag) {
-                mySynth.configMode = 0x04;
+                mySynth.configMode = Sls2Dlslo.SynthMode.synthWTwoTwentyEightyLo;
             }
             else if (mySynth.parallelTuneFlag) {
-                mySynth.configMode = 0x03;
+                mySynth.configMode = Sls2Dlslo.SynthMode.synthWTwoTwentyEighty;
             }
             else if (mySynth.loActiveFlag) {
-                mySynth.configMode = 0x02;
+                mySynth.configMode = Sls2Dlslo.SynthMode.synthWLo;
             }
             else {
-                mySynth.configMode = 0x01;
+                mySynth.configMode = Sls2Dlslo.SynthMode.synth;
             }
 
 
