@@ -253,7 +253,7 @@ namespace TalneRex
       {
          //first finish configuration mode setting
          if (!oscSynthFlag)
-            configMode = BYPASS_MODE;
+            configMode = SynthMode.oscMode;
          else if ((!parallelTuneFlag) && (!loActiveFlag) && (oscSynthFlag))
             configMode = SynthMode.synth;
          else if ((!parallelTuneFlag) && (loActiveFlag) && (oscSynthFlag))
