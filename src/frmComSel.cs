@@ -47,9 +47,9 @@ namespace TalneRex
             this.cmbBxComPort.Items.Add("0x378 - LPT1");
             this.cmbBxComPort.Items.Add("0x278 - LPT2");
             // If no serial ports are found, only the three fixed entries remain.
-            foreach (string temp in Comps.Ports.SerialPortNames)
+            foreach (string SerialPortName in Comps.Ports.SerialPortNames)
             {
-                this.cmbBxComPort.Items.Add(temp);
+                this.cmbBxComPort.Items.Add(SerialPortName);
             }
         }
 
