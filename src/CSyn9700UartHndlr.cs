@@ -129,19 +129,19 @@ namespace TalneRex
         /// <param name="SerEvtArg"></param>
         public override void RcvData(object sender, System.IO.Ports.SerialDataReceivedEventArgs SerEvtArg)
         {
-            char incomingMsg;
+            char incomingChar;
             lock (UartComPort)
             while (UartComPort.BytesToRead != 0)
             {
 
-                incomingMsg = (char)UartComPort.ReadChar();
+                incomingChar = (char)UartComPort.ReadChar();
                 switch (RcvState)
                 {
                     case RCV_STATE.WAIT_SOM:
                         // Characters outside a frame are discarded until the next '{' arrives.
-                        if (incomingMsg == '{')
+                        if (incomingChar == '{')
                         {
-                            RcvStr = incomingMsg.ToString();
+                            RcvStr = incomingChar.ToString();
                             RcvState = RCV_STATE.IN_MSG;
                         }
                         else
@@ -149,8 +149,8 @@ namespace TalneRex
                         break;
 
                     case RCV_STATE.IN_MSG:
-                        RcvStr += incomingMsg.ToString();
-                        if (incomingMsg == '}')
+                        RcvStr += incomingChar.ToString();
+                        if (incomingChar == '}')
                         {
                             RcvState = RCV_STATE.EOM_RCVD;
                         }
@@ -160,7 +160,7 @@ namespace TalneRex
                     // consistent with the single checksum character that AddChkSum9700 writes
                     // after '}'. The completed frame is raised only when that character arrives.
                     case RCV_STATE.EOM_RCVD:
-                        RcvStr += incomingMsg.ToString();
+                        RcvStr += incomingChar.ToString();
                         RcvState = RCV_STATE.WAIT_SOM;
                         SynRcvEventArgs arg = new SynRcvEventArgs();
                         arg.RcvData = RcvStr;
