@@ -444,12 +444,12 @@ namespace TalneRex
         public void ProcessPllResponse(string Resp)
         {
             // A reply that is too short or does not parse is ignored.
-            int tmp;
+            int LoopNum;
             int RespAddr;
             UInt32 RespData;
             try
             {
-                tmp = Convert.ToInt16(Resp.Substring(4, 1));
+                LoopNum = Convert.ToInt16(Resp.Substring(4, 1));
                 RespAddr = Convert.ToInt16(Resp.Substring(5, 1), 16);
                 RespData = Convert.ToUInt32(Resp.Substring(6, 6), 16);
             }
@@ -458,7 +458,7 @@ namespace TalneRex
                 return;
             }
             CheckBox[] ChkBxPllBits;
-            switch (tmp)
+            switch (LoopNum)
             {
                 case 0: ChkBxPllBits = ChkBxLp1Bits; break;
                 case 1: ChkBxPllBits = ChkBxLp2Bits; break;
@@ -467,7 +467,7 @@ namespace TalneRex
             }
             // Replies for an address other than the one currently selected are ignored. This
             // covers replies that arrive after the user has switched the combo.
-            if (CmbBxAddr[tmp].SelectedIndex == RespAddr)
+            if (CmbBxAddr[LoopNum].SelectedIndex == RespAddr)
             {
                 // Only 24 bits arrive. The shift leaves zeros, so boxes 24–31 are always cleared.
                 // For example, "000005" checks bits 0 and 2 only.
