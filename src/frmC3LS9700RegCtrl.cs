@@ -290,7 +290,7 @@ namespace TalneRex
 		public override void frmRegCtrl_SerRcv(object sender, SynRcvEventArgs e)
 		{
 			string RcvData;
-			string Address;
+			string RespType;
 
 			// Serial events can arrive off the UI thread. The handler re-enters itself through
 			// Invoke so every control is touched on the form's own thread. Invoke blocks until the
@@ -302,24 +302,24 @@ namespace TalneRex
 				return;
 			}
 			RcvData = e.RcvData;
-			Address = "";
+			RespType = "";
 			if (this.Visible) {
 				try {
 					// A reply is handled only when its third character is "?", so the unit's echo
 					// of a query is told apart from other traffic. The fourth character then picks
 					// the handler.
-					Address = RcvData.Substring(2).Remove(1);
-					if (Address != "?") {
+					RespType = RcvData.Substring(2).Remove(1);
+					if (RespType != "?") {
 						return;
 					}
-					Address = RcvData.Substring(3).Remove(1);
+					RespType = RcvData.Substring(3).Remove(1);
 				} catch {
 					// Nothing to do, empty string
 					return;
 				}
 				// Any other letter, or a reply received while the form is hidden, is silently
 				// dropped.
-				switch (Address) {
+				switch (RespType) {
 					case "P":
 					case "p":
 						// Send PLL response
