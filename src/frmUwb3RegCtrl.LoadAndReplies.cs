@@ -568,10 +568,10 @@ namespace TalneRex
 			{
 				// The NVM address is the decimal text between the first 'E' and the first ','. It
 				// indexes NvmCmdArry, so only 0 to 99 fit.
-				int end_of_codex = Resp.IndexOf("E");      // find the end of the codes, next will be address in return data
+				int end_of_codes = Resp.IndexOf("E");      // find the end of the codes, next will be address in return data
 				int end_of_addr = Resp.IndexOf(",");     // get end of address
 
-				int addr = Convert.ToInt32(Resp.Substring(end_of_codex + 1, end_of_addr - end_of_codex - 1), 10);     // decode address from returned number
+				int addr = Convert.ToInt32(Resp.Substring(end_of_codes + 1, end_of_addr - end_of_codes - 1), 10);     // decode address from returned number
 
 				NvmCmdArry[addr] = String.Copy(Resp);
 				// don't put the error code or address into the string
