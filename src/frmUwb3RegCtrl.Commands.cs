@@ -355,7 +355,7 @@ namespace TalneRex
             prgBrUpdate.Value = 0;
             // Controls stay disabled while the count runs, so the user cannot send again while
             // replies to non-volatile commands are pending.
-            DlyForRespCnt = 8;
+            DlyForRespCnt = DlyCnt;
         }
 
         private void btnDefault_Click(object sender, EventArgs e)

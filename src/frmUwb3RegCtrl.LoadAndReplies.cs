@@ -243,7 +243,7 @@ namespace TalneRex
 			{
 				// DlyForRespCnt counts down once per tick, and the bar fills as it falls, with
 				// integer division: a count of 8 shows 0, 4 shows 50 and 1 shows 88.
-				prgBrUpdate.Value = 100 - ((DlyForRespCnt * 100) / 8);
+				prgBrUpdate.Value = 100 - ((DlyForRespCnt * 100) / DlyCnt);
 				DlyForRespCnt--;
 				// Controls are disabled while an update waits for its response, and they come back
 				// only when the countdown reaches zero. That is also when any pending-send flag is
