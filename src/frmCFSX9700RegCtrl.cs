@@ -364,7 +364,7 @@ namespace TalneRex
 				{
 					// Bits are applied least significant first, so bit i of the word sets checkbox
 					// i. For example, 0x000005 checks boxes 0 and 2 and clears the rest.
-					if ((((UInt32)1) & OutWord) == ((UInt32)1))
+					if ((1 & OutWord) == 1)
 						ChkBx[i].Checked = true;
 					else
 						ChkBx[i].Checked = false;
@@ -395,7 +395,7 @@ namespace TalneRex
     			RcvData[3] = RcvData[3].Substring(0, 1);
     			OutWord = OutWord | (System.Convert.ToUInt32(RcvData[3], 16) << 6);
 
-    			HexToChkBxBits(OutWord, ref ChkBxTbPg5DiscreteBits, (Int16)(7));
+    			HexToChkBxBits(OutWord, ref ChkBxTbPg5DiscreteBits, 7);
 			}
 			catch (System.Exception ex)
 			{

@@ -205,7 +205,7 @@ namespace TalneRex
                     {
                         tbPg1Hmc700Reg[i].SetBitState(j, false);
                     }
-                    RegVal = (UInt32)(RegVal >> 1);
+                    RegVal = RegVal >> 1;
                 }
             }
             // Raises SelectedIndexChanged, which fills the checkboxes. It must follow the default

@@ -487,7 +487,7 @@ namespace TalneRex
 				Dat = Dat | (Convert.ToUInt32(seglst[6], 16) << 20);      // RfDiv path ratio
 				// The RF divider ratio is the received code plus one, so a code of 4 shows a ratio
 				// of 5. RfDivChange applies the same offset.
-				numericUpDownRfDiv.Value = (decimal)(1 + Convert.ToUInt32(seglst[6], 16));
+				numericUpDownRfDiv.Value = 1 + Convert.ToUInt32(seglst[6], 16);
 
 				Dat = Dat | (Convert.ToUInt32(seglst[7], 16) << 25);		// stop bits
 				Dat = Dat | (Convert.ToUInt32(seglst[8], 16) << 29);		// bank bits
