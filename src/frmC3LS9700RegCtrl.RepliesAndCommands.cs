@@ -173,7 +173,6 @@ namespace TalneRex
         {
             UInt16 NvAddr = 0;
             String[] Words;
-            string TempStr = "";
             List<UInt64> NvNum = new List<UInt64>();
 
             try
@@ -203,14 +202,11 @@ namespace TalneRex
                         numUpDwnNvStepSize.Value = NvNum[3];
                         break;
                     case 40:
-                        TempStr = Words[3].Substring(0, 2);
-                        numUpDwnNv9700Addr0.Value = Convert.ToUInt16(TempStr, 16);
-                        TempStr = Words[3].Substring(2, 2);
-                        numUpDwnNv9700Addr1.Value = Convert.ToUInt16(TempStr, 16);
+                        numUpDwnNv9700Addr0.Value = Convert.ToUInt16(Words[3].Substring(0, 2), 16);
+                        numUpDwnNv9700Addr1.Value = Convert.ToUInt16(Words[3].Substring(2, 2), 16);
                         // Characters 14-15 are byte offset 7 of the block, the byte stored at
                         // address 0x2F.
-                        TempStr = Words[3].Substring(14, 2);
-                        numUpDwnNv9700Addr7.Value = Convert.ToUInt16(TempStr, 16);
+                        numUpDwnNv9700Addr7.Value = Convert.ToUInt16(Words[3].Substring(14, 2), 16);
                         break;
                     case 64:
                         NvStrOrderToNumOrder(ref Words[3], 4, 8, out NvNum);

@@ -126,7 +126,6 @@ namespace TalneRex
         {
             Int32 PllNum;
             string Addr;
-            string DataString;
             uint DataVal;
             CheckBox[] ChkBxBits;
             Int32 ii;
@@ -151,8 +150,7 @@ namespace TalneRex
             // and is skipped.
             if (CmbBxAddr[PllNum].SelectedIndex == Convert.ToInt16(Addr, 16))
             {
-                DataString = Resp.Substring(6, 6);
-                DataVal = Convert.ToUInt32(DataString, 16);
+                DataVal = Convert.ToUInt32(Resp.Substring(6, 6), 16);
                 // Bits are taken LSB first, one per checkbox. Only 24 data bits arrive, so boxes
                 // 24-31 are always cleared once DataVal has shifted to zero.
                 for (ii = 0; ii < ChkBxBits.Length; ii++)
