@@ -243,7 +243,7 @@ namespace TalneRex
 			{
 				// DlyForRespCnt counts down once per tick, and the bar fills as it falls, with
 				// integer division: a count of 8 shows 0, 4 shows 50 and 1 shows 88.
-				prgBrUpdate.Value = 100 - ((DlyForRespCnt * 100) / 8);
+				prgBrUpdate.Value = 100 - ((DlyForRespCnt * 100) / DlyCnt);
 				DlyForRespCnt--;
 				// Controls are disabled while an update waits for its response, and they come back
 				// only when the countdown reaches zero. That is also when any pending-send flag is
@@ -487,7 +487,7 @@ namespace TalneRex
 				Dat = Dat | (Convert.ToUInt32(seglst[6], 16) << 20);      // RfDiv path ratio
 				// The RF divider ratio is the received code plus one, so a code of 4 shows a ratio
 				// of 5. RfDivChange applies the same offset.
-				numericUpDownRfDiv.Value = (decimal)(1 + Convert.ToUInt32(seglst[6], 16));
+				numericUpDownRfDiv.Value = 1 + Convert.ToUInt32(seglst[6], 16);
 
 				Dat = Dat | (Convert.ToUInt32(seglst[7], 16) << 25);		// stop bits
 				Dat = Dat | (Convert.ToUInt32(seglst[8], 16) << 29);		// bank bits
@@ -568,10 +568,10 @@ namespace TalneRex
 			{
 				// The NVM address is the decimal text between the first 'E' and the first ','. It
 				// indexes NvmCmdArry, so only 0 to 99 fit.
-				int end_of_codex = Resp.IndexOf("E");      // find the end of the codes, next will be address in return data
+				int end_of_codes = Resp.IndexOf("E");      // find the end of the codes, next will be address in return data
 				int end_of_addr = Resp.IndexOf(",");     // get end of address
 
-				int addr = Convert.ToInt32(Resp.Substring(end_of_codex + 1, end_of_addr - end_of_codex - 1), 10);     // decode address from returned number
+				int addr = Convert.ToInt32(Resp.Substring(end_of_codes + 1, end_of_addr - end_of_codes - 1), 10);     // decode address from returned number
 
 				NvmCmdArry[addr] = String.Copy(Resp);
 				// don't put the error code or address into the string
