@@ -252,9 +252,9 @@ namespace TalneRex
 
             EchoStr = WrData;
 
-            // Index 2 is the first command character after "{" and a two-character address. Only
+            // Index 2 is the first command character after "{" and the one-character address. Only
             // commands beginning with '?' or '$' set the flag that makes the next send wait for a
-            // reply. The check assumes SynAddress is exactly two characters long.
+            // reply.
             if ((WrData.Substring(2, 1).CompareTo("?") == 0) || (WrData.Substring(2, 1).CompareTo("$") == 0))
             {
             

@@ -195,7 +195,7 @@ namespace TalneRex
             // The outgoing text is kept so a reply equal to it can be told apart from real data.
             EchoStr = WrData; 
             // The array is one byte longer than the message. The extra zero byte is not written to
-            // the port, but it is included in the text reported at 198.
+            // the port, but it is included in the text reported below.
             byte[] WrBytes = new byte[WrData.Length + 1];
             System.Text.Encoding.ASCII.GetBytes(WrData, 0, WrData.Length, WrBytes, 0);
             SynTxEventArgs SynTxEvtArgs;
