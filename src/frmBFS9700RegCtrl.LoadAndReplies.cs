@@ -375,7 +375,7 @@ namespace TalneRex
             {
                 // The bar fills as the counter falls from 8. A count of 8 shows 0, a count of 4
                 // shows 50 and a count of 1 shows 88, using integer division.
-                prgBrUpdate.Value = 100 - ((DlyForRespCnt * 100) / 8);
+                prgBrUpdate.Value = 100 - ((DlyForRespCnt * 100) / DlyCnt);
                 DlyForRespCnt--;
                 //If delay count has reached 0, don't update again
                 if (DlyForRespCnt == 0)

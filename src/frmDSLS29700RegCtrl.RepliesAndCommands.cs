@@ -594,7 +594,7 @@ namespace TalneRex
             lblUpdating.Visible = true;
             prgBrUpdate.Visible = true;
             prgBrUpdate.Value = 0;
-            DlyForRespCnt = 5;
+            DlyForRespCnt = DlyCnt;
             numCommandsInSerialQueue = RegCtrlTxQ.Count;
         }
 

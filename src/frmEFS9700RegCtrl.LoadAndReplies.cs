@@ -157,7 +157,7 @@ public partial class frmEFS9700RegCtrl : frmBaseSynthRegCtrl
 		{
 			// DlyForRespCnt counts down from 5 ticks, so the bar shows 0, 20, 40, 60, 80 percent,
 			// for example 100 - 3*100/5 = 40 when the count is 3.
-			this.prgBrUpdate.Value = 100 - (DlyForRespCnt * 100 / 5);
+			this.prgBrUpdate.Value = 100 - (DlyForRespCnt * 100 / DlyCnt);
 			DlyForRespCnt -= 1;
 			// When the countdown reaches zero, the controls disabled for the request are enabled
 			// again and the pending send flag is cleared.

@@ -679,7 +679,7 @@ namespace TalneRex
             lblUpdating.Visible = true;
             prgBrUpdate.Visible = true;
             prgBrUpdate.Value = 0;
-            DlyForRespCnt = 5;		// ~5 second wait for non volatile update
+            DlyForRespCnt = DlyCnt;		// ~5 second wait for non volatile update
         }
 
         private void btnDefault_Click(object sender, EventArgs e)

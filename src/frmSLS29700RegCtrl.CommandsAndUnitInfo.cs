@@ -455,7 +455,7 @@ namespace TalneRex
             prgBrUpdate.Visible = true;
             prgBrUpdate.Value = 0;
 
-            DlyForRespCnt = 5; // setup delay to allow ui sync
+            DlyForRespCnt = DlyCnt; // setup delay to allow ui sync
         }
 
 

@@ -563,7 +563,7 @@ namespace TalneRex
             if (DlyForRespCnt > 0)
             {
                 //progress bar is set to 100 when the new data is displayed.
-                prgBrUpdate.Value = 100 - ((DlyForRespCnt * 100) / 5);
+                prgBrUpdate.Value = 100 - ((DlyForRespCnt * 100) / DlyCnt);
                 DlyForRespCnt--;
                 // When the countdown reaches zero the controls are re-enabled and any pending-send
                 // flag is dropped, so edits made during the wait are not flagged.
