@@ -329,10 +329,7 @@ namespace TalneRex
         /// </summary>
         private void send12DigitCmd(string command, UInt64 number)
         {
-            UInt64 intgr = Convert.ToUInt64(number);
-            string num = intgr.ToString("D12");
-            string cmdstring = command + num;
-            RegCtrlTxQ.Enqueue(cmdstring);
+            RegCtrlTxQ.Enqueue(command + number.ToString("D12"));
         }       
 
         /// <summary>
@@ -340,10 +337,7 @@ namespace TalneRex
         /// </summary>
         private void send10DigitCmd(string command, UInt64 number)
         {
-            UInt64 intgr = Convert.ToUInt64(number);
-            string num = intgr.ToString("D10");
-            string cmdstring = command + num;
-            RegCtrlTxQ.Enqueue(cmdstring);
+            RegCtrlTxQ.Enqueue(command + number.ToString("D10"));
         }
         
 

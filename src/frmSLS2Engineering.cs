@@ -552,21 +552,14 @@ namespace TalneRex
         // Send a 12 digit value as a string
         private void send12DigitCmd(string command, ulong number)
         {
-            // The value is already a ulong, so this conversion does not change it. "D12" pads with
-            // leading zeros and does not truncate anything longer than 12 digits.
-            ulong num12Long = Convert.ToUInt64(number);
-            string num12 = num12Long.ToString("D12");
-            string commandFinal = command + num12;
-            RegCtrlTxQ.Enqueue(commandFinal);
+            // "D12" pads with leading zeros and does not truncate anything longer than 12 digits.
+            RegCtrlTxQ.Enqueue(command + number.ToString("D12"));
         }
         // Send a ten digit value as a string
         private void send10DigitCmd(string command, ulong number)
         {
             // "D10" pads to ten digits with leading zeros. Longer values are sent in full.
-            ulong num10Long = Convert.ToUInt64(number);
-            string num10 = num10Long.ToString("D10");
-            string commandFinal = command + num10;
-            RegCtrlTxQ.Enqueue(commandFinal);
+            RegCtrlTxQ.Enqueue(command + number.ToString("D10"));
         }
 
         // Show or hide the controls that belong to the selected mode
