@@ -251,7 +251,7 @@ namespace TalneRex
                 // and a set bit shows green.
                 ParamsRX[6] = ParamsRX[6].Substring(0, 1);
                 
-                LockData = (byte)Convert.ToByte(ParamsRX[6], 16);
+                LockData = Convert.ToByte(ParamsRX[6], 16);
                 if ((LockData & 0x01) == 0)
                 {
                     ovlShpAdf4002.FillColor = Color.Red;
