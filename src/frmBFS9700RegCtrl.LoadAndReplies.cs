@@ -688,28 +688,28 @@ namespace TalneRex
         /// <param name="Resp"></param>
         public void ProcessNonVolResponse(string Resp)
         {
-            int NumberOfErrors = 0;
+            int SlotIndx = 0;
             try
             {
                 // The number between the first "E" and the first comma is the slot index. It must
                 // be 0-99 to fit NvmCmdArry, or the exception is caught and shown.
                 int StartIndx = Resp.IndexOf("E");
                 int EndIndx = Resp.IndexOf(",");
-                NumberOfErrors = Convert.ToInt32(Resp.Substring(StartIndx+1, EndIndx-StartIndx-1), 10);
+                SlotIndx = Convert.ToInt32(Resp.Substring(StartIndx+1, EndIndx-StartIndx-1), 10);
 
-                NvmCmdArry[NumberOfErrors] = String.Copy(Resp);
+                NvmCmdArry[SlotIndx] = String.Copy(Resp);
                 // Everything up to and including the first comma is removed, so only the entry
                 // text is kept.
-                NvmCmdArry[NumberOfErrors] = NvmCmdArry[NumberOfErrors].Remove(0, EndIndx + 1);
+                NvmCmdArry[SlotIndx] = NvmCmdArry[SlotIndx].Remove(0, EndIndx + 1);
 
-                StartIndx = NvmCmdArry[NumberOfErrors].IndexOf("}");
+                StartIndx = NvmCmdArry[SlotIndx].IndexOf("}");
                 // The closing "}" and the one character after it are removed. A response with "}"
                 // as its last character throws here, and the catch below reports it.
-                NvmCmdArry[NumberOfErrors] = NvmCmdArry[NumberOfErrors].Remove(StartIndx, 2);
+                NvmCmdArry[SlotIndx] = NvmCmdArry[SlotIndx].Remove(StartIndx, 2);
 
 
                 // now show the data in the upload list
-                txtBxTbPg5UpLdLst.AppendText(NvmCmdArry[NumberOfErrors]);
+                txtBxTbPg5UpLdLst.AppendText(NvmCmdArry[SlotIndx]);
                 // Each entry is shown on its own line in the order the responses arrive, not in
                 // slot order.
                 txtBxTbPg5UpLdLst.AppendText("\r\n");
