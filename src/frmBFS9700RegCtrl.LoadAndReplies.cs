@@ -499,13 +499,13 @@ namespace TalneRex
         public void ProcessPllResponse(string Resp)
         {
             CheckBox[] ChkBxTbPgBits;
-            int RegNum;
+            int PllNum;
 
             //convert the expected response of resonse offcet + 4
-            RegNum = Convert.ToInt16((Resp.Substring(4, 1)));
+            PllNum = Convert.ToInt16((Resp.Substring(4, 1)));
 
             //Select the corresponding check boxes and combo boxe
-            switch (RegNum)
+            switch (PllNum)
             {
                 case 0:
                     ChkBxTbPgBits = ChkBxTbPg1Bits;
@@ -533,7 +533,7 @@ namespace TalneRex
             }
 
             //Now set the bit boxes
-            if (CmbBxAddr[RegNum].SelectedIndex == Convert.ToInt16((Resp.Substring(5, 1)), 16))
+            if (CmbBxAddr[PllNum].SelectedIndex == Convert.ToInt16((Resp.Substring(5, 1)), 16))
             {
                 //convert ascii hex word to unit32
                 UInt32 Regbitvalue = Convert.ToUInt32((Resp.Substring(6, 6)), 16);
