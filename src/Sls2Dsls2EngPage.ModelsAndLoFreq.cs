@@ -752,7 +752,7 @@ namespace TalneRex
         {
             decimal UnitScale;
 
-            Decimal NewStepSize;
+            Decimal NewFrqVal;
 
             // Exponent difference between the previous and the new units
             UnitScale = (decimal)(3 * (UnitsSel - cmbBxUnits.SelectedIndex));
@@ -764,11 +764,11 @@ namespace TalneRex
             UnitsSel = cmbBxUnits.SelectedIndex;
 
             // Convert the current value to the new units
-            NewStepSize = numUpDwnFreq.Value * UnitScale;
+            NewFrqVal = numUpDwnFreq.Value * UnitScale;
             // Going from index 2 to index 1 multiplies by 10^3, so 5 becomes 5000. Going to a
             // larger unit divides, and the floor drops the fraction, so 1500 at index 1 becomes 1
             // at index 2, not 1.5.
-            NewStepSize = Math.Floor(NewStepSize);
+            NewFrqVal = Math.Floor(NewFrqVal);
 
             // Get the new minimum from the current selection of the ComboBox
             Decimal MinVal = (decimal)20000000 / (decimal)Math.Pow(10, 3 * cmbBxUnits.SelectedIndex);
@@ -779,19 +779,19 @@ namespace TalneRex
             MaxVal = Math.Floor(MaxVal);
 
             // Keep the new value within these number limits
-            if (NewStepSize > MaxVal)
+            if (NewFrqVal > MaxVal)
             {
-                NewStepSize = MaxVal;
+                NewFrqVal = MaxVal;
             }
-            else if (NewStepSize < MinVal)
+            else if (NewFrqVal < MinVal)
             {
-                NewStepSize = MinVal;
+                NewFrqVal = MinVal;
             }
 
             //  Update the control
             numUpDwnFreq.Maximum = MaxVal;
             numUpDwnFreq.Minimum = MinVal;
-            numUpDwnFreq.Value = NewStepSize;
+            numUpDwnFreq.Value = NewFrqVal;
 
             // Remember the last thing here
             CurNumUpDnLoFrqVal = numUpDwnFreq.Value;
