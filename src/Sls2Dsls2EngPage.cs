@@ -525,9 +525,9 @@ namespace TalneRex
 
         private void UpdateLoRdBtns()
         {
-            double parsedExtRefFreq;
+            double parsedLoFreq;
 
-            if (double.TryParse(txtBxLoFreq.Text, out parsedExtRefFreq) == true)
+            if (double.TryParse(txtBxLoFreq.Text, out parsedLoFreq) == true)
             {
                 // Every control in this group box must be a RadioButton, or the cast below throws.
                 foreach (Control potentialRadioBtn in grpBxLoLmx2592Sel.Controls)
