@@ -441,8 +441,8 @@ namespace TalneRex
                 {
                     for (int i = 0; i < numLos; i++)
                     {
-                        string temp = Convert.ToString(i + 1);
-                        send12DigitCmd("$C1," + temp + ",", Convert.ToUInt64(storedLoFreqs[i]));
+                        string loopCount = Convert.ToString(i + 1);
+                        send12DigitCmd("$C1," + loopCount + ",", Convert.ToUInt64(storedLoFreqs[i]));
                     }
                 }
             }
@@ -979,7 +979,7 @@ namespace TalneRex
         {
             // Setup
             string SQLQuery;
-            int temp;
+            int numRows;
             AutoCompleteStringCollection autocomplete = new AutoCompleteStringCollection();
 
             myDataTable = new DataTable();
@@ -994,15 +994,15 @@ namespace TalneRex
                 return;
             }
 
-            temp = myDataTable.Rows.Count;
+            numRows = myDataTable.Rows.Count;
 
             // Cleaning the drop down
             cmboBxAllModels.Items.Clear();
 
             // Set up properties
-            if (temp != 0)
+            if (numRows != 0)
             {
-                for (int i = 0; i < temp; i++)
+                for (int i = 0; i < numRows; i++)
                 {
                     // Only list models with the SLS2 firmware number
                     if ((myDataTable.Rows[i]["FirmwareNumber"].ToString()).Contains("217105"))
