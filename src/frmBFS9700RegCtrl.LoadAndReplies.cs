@@ -375,7 +375,7 @@ namespace TalneRex
             {
                 // The bar fills as the counter falls from 8. A count of 8 shows 0, a count of 4
                 // shows 50 and a count of 1 shows 88, using integer division.
-                prgBrUpdate.Value = 100 - ((DlyForRespCnt * 100) / 8);
+                prgBrUpdate.Value = 100 - ((DlyForRespCnt * 100) / DlyCnt);
                 DlyForRespCnt--;
                 //If delay count has reached 0, don't update again
                 if (DlyForRespCnt == 0)
@@ -499,13 +499,13 @@ namespace TalneRex
         public void ProcessPllResponse(string Resp)
         {
             CheckBox[] ChkBxTbPgBits;
-            int RegNum;
+            int PllNum;
 
             //convert the expected response of resonse offcet + 4
-            RegNum = Convert.ToInt16((Resp.Substring(4, 1)));
+            PllNum = Convert.ToInt16((Resp.Substring(4, 1)));
 
             //Select the corresponding check boxes and combo boxe
-            switch (RegNum)
+            switch (PllNum)
             {
                 case 0:
                     ChkBxTbPgBits = ChkBxTbPg1Bits;
@@ -533,7 +533,7 @@ namespace TalneRex
             }
 
             //Now set the bit boxes
-            if (CmbBxAddr[RegNum].SelectedIndex == Convert.ToInt16((Resp.Substring(5, 1)), 16))
+            if (CmbBxAddr[PllNum].SelectedIndex == Convert.ToInt16((Resp.Substring(5, 1)), 16))
             {
                 //convert ascii hex word to unit32
                 UInt32 Regbitvalue = Convert.ToUInt32((Resp.Substring(6, 6)), 16);
@@ -688,28 +688,28 @@ namespace TalneRex
         /// <param name="Resp"></param>
         public void ProcessNonVolResponse(string Resp)
         {
-            int NumberOfErrors = 0;
+            int SlotIndx = 0;
             try
             {
                 // The number between the first "E" and the first comma is the slot index. It must
                 // be 0-99 to fit NvmCmdArry, or the exception is caught and shown.
                 int StartIndx = Resp.IndexOf("E");
                 int EndIndx = Resp.IndexOf(",");
-                NumberOfErrors = Convert.ToInt32(Resp.Substring(StartIndx+1, EndIndx-StartIndx-1), 10);
+                SlotIndx = Convert.ToInt32(Resp.Substring(StartIndx+1, EndIndx-StartIndx-1), 10);
 
-                NvmCmdArry[NumberOfErrors] = String.Copy(Resp);
+                NvmCmdArry[SlotIndx] = String.Copy(Resp);
                 // Everything up to and including the first comma is removed, so only the entry
                 // text is kept.
-                NvmCmdArry[NumberOfErrors] = NvmCmdArry[NumberOfErrors].Remove(0, EndIndx + 1);
+                NvmCmdArry[SlotIndx] = NvmCmdArry[SlotIndx].Remove(0, EndIndx + 1);
 
-                StartIndx = NvmCmdArry[NumberOfErrors].IndexOf("}");
+                StartIndx = NvmCmdArry[SlotIndx].IndexOf("}");
                 // The closing "}" and the one character after it are removed. A response with "}"
                 // as its last character throws here, and the catch below reports it.
-                NvmCmdArry[NumberOfErrors] = NvmCmdArry[NumberOfErrors].Remove(StartIndx, 2);
+                NvmCmdArry[SlotIndx] = NvmCmdArry[SlotIndx].Remove(StartIndx, 2);
 
 
                 // now show the data in the upload list
-                txtBxTbPg5UpLdLst.AppendText(NvmCmdArry[NumberOfErrors]);
+                txtBxTbPg5UpLdLst.AppendText(NvmCmdArry[SlotIndx]);
                 // Each entry is shown on its own line in the order the responses arrive, not in
                 // slot order.
                 txtBxTbPg5UpLdLst.AppendText("\r\n");
