@@ -402,7 +402,7 @@ namespace TalneRex
         {
             // The oval alarms fade as a group. The fine reference oval's current style decides the
             // next step for all seven ovals.
-            FillStyle FillRegColor = ovlShpFineRefAlm.FillStyle; ;
+            FillStyle FillRegColor = ovlShpFineRefAlm.FillStyle;
             // Gray marks the faded state, so the timer does nothing until a discrete response sets
             // the colors again.
             if (ovlShpFineRefAlm.FillColor == Color.Gray)

@@ -616,7 +616,7 @@ namespace TalneRex
       this.lblUpdating.Visible = true;
       this.prgBrUpdate.Visible = true;
       this.prgBrUpdate.Value = 0;
-      this.DlyForRespCnt = DlyCnt; ;
+      this.DlyForRespCnt = DlyCnt;
     }
 
     private void btnDefault_Click(object sender, EventArgs e)

@@ -501,7 +501,7 @@ namespace TalneRex
         {
             WaitingSend = false;
             int numExtRefs;
-            string command = "$C0,0,000010000000"; ;
+            string command = "$C0,0,000010000000";
             RegCtrlTxQ.Enqueue(command);
 
             command = "$C0,1,015000000000";
