@@ -292,9 +292,9 @@ namespace TalneRex
                         break;
                     case "z": //get null terminated model number binary data
                     case "Z":
-                        // The model text spans from index 4 and leaves out the last ten characters
-                        // of the reply (4 at the start plus 6 at the end). A reply shorter than 10
-                        // characters throws.
+                        // The model text spans from index 4 and leaves out the last two characters
+                        // of the reply, "}" and the checksum. A reply shorter than 6 characters
+                        // throws.
                         int endpt = Resp.Length - 6;
                         string fx = Resp.Substring(4, endpt);
                         fx = fx.Trim();
