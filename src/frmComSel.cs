@@ -19,6 +19,7 @@ namespace TalneRex
             // This must run after InitializeComponent, which creates cmbBxComPort and fills it
             // with the designer items that this call clears.
             this.FillCmbBxPortSel();
+            this.cmbBxComPort.SelectedIndex = 0;
             this.cmbBxAddress.SelectedIndex = 0;
             this.cmbBxSynSel.SelectedIndex = 0;
             return;
@@ -46,9 +47,9 @@ namespace TalneRex
             this.cmbBxComPort.Items.Add("0x378 - LPT1");
             this.cmbBxComPort.Items.Add("0x278 - LPT2");
             // If no serial ports are found, only the three fixed entries remain.
-            foreach (string temp in Comps.Ports.SerialPortNames)
+            foreach (string SerialPortName in Comps.Ports.SerialPortNames)
             {
-                this.cmbBxComPort.Items.Add(temp);
+                this.cmbBxComPort.Items.Add(SerialPortName);
             }
         }
 

@@ -441,8 +441,8 @@ namespace TalneRex
                 {
                     for (int i = 0; i < numLos; i++)
                     {
-                        string temp = Convert.ToString(i + 1);
-                        send12DigitCmd("$C1," + temp + ",", Convert.ToUInt64(storedLoFreqs[i]));
+                        string loopCount = Convert.ToString(i + 1);
+                        send12DigitCmd("$C1," + loopCount + ",", Convert.ToUInt64(storedLoFreqs[i]));
                     }
                 }
             }
@@ -501,7 +501,7 @@ namespace TalneRex
         {
             WaitingSend = false;
             int numExtRefs;
-            string command = "$C0,0,000010000000"; ;
+            string command = "$C0,0,000010000000";
             RegCtrlTxQ.Enqueue(command);
 
             command = "$C0,1,015000000000";
@@ -552,21 +552,14 @@ namespace TalneRex
         // Send a 12 digit value as a string
         private void send12DigitCmd(string command, ulong number)
         {
-            // The value is already a ulong, so this conversion does not change it. "D12" pads with
-            // leading zeros and does not truncate anything longer than 12 digits.
-            ulong num12Long = Convert.ToUInt64(number);
-            string num12 = num12Long.ToString("D12");
-            string commandFinal = command + num12;
-            RegCtrlTxQ.Enqueue(commandFinal);
+            // "D12" pads with leading zeros and does not truncate anything longer than 12 digits.
+            RegCtrlTxQ.Enqueue(command + number.ToString("D12"));
         }
         // Send a ten digit value as a string
         private void send10DigitCmd(string command, ulong number)
         {
             // "D10" pads to ten digits with leading zeros. Longer values are sent in full.
-            ulong num10Long = Convert.ToUInt64(number);
-            string num10 = num10Long.ToString("D10");
-            string commandFinal = command + num10;
-            RegCtrlTxQ.Enqueue(commandFinal);
+            RegCtrlTxQ.Enqueue(command + number.ToString("D10"));
         }
 
         // Show or hide the controls that belong to the selected mode
@@ -986,7 +979,7 @@ namespace TalneRex
         {
             // Setup
             string SQLQuery;
-            int temp;
+            int numRows;
             AutoCompleteStringCollection autocomplete = new AutoCompleteStringCollection();
 
             myDataTable = new DataTable();
@@ -1001,15 +994,15 @@ namespace TalneRex
                 return;
             }
 
-            temp = myDataTable.Rows.Count;
+            numRows = myDataTable.Rows.Count;
 
             // Cleaning the drop down
             cmboBxAllModels.Items.Clear();
 
             // Set up properties
-            if (temp != 0)
+            if (numRows != 0)
             {
-                for (int i = 0; i < temp; i++)
+                for (int i = 0; i < numRows; i++)
                 {
                     // Only list models with the SLS2 firmware number
                     if ((myDataTable.Rows[i]["FirmwareNumber"].ToString()).Contains("217105"))

@@ -103,7 +103,14 @@ namespace TalneRex
                 {
                     case "P":
                     case "p":
-                        ProcessPllResponse(RcvdData);
+                        try
+                        {
+                            ProcessPllResponse(RcvdData);
+                        }
+                        catch (Exception)
+                        {
+                            // A malformed PLL reply is dropped, as for the header check above.
+                        }
                         break;
                     case "D":
                     case "d":
@@ -119,7 +126,6 @@ namespace TalneRex
         {
             Int32 PllNum;
             string Addr;
-            string DataString;
             uint DataVal;
             CheckBox[] ChkBxBits;
             Int32 ii;
@@ -144,8 +150,7 @@ namespace TalneRex
             // and is skipped.
             if (CmbBxAddr[PllNum].SelectedIndex == Convert.ToInt16(Addr, 16))
             {
-                DataString = Resp.Substring(6, 6);
-                DataVal = Convert.ToUInt32(DataString, 16);
+                DataVal = Convert.ToUInt32(Resp.Substring(6, 6), 16);
                 // Bits are taken LSB first, one per checkbox. Only 24 data bits arrive, so boxes
                 // 24-31 are always cleared once DataVal has shifted to zero.
                 for (ii = 0; ii < ChkBxBits.Length; ii++)

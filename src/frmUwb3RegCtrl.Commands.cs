@@ -355,7 +355,7 @@ namespace TalneRex
             prgBrUpdate.Value = 0;
             // Controls stay disabled while the count runs, so the user cannot send again while
             // replies to non-volatile commands are pending.
-            DlyForRespCnt = 8;
+            DlyForRespCnt = DlyCnt;
         }
 
         private void btnDefault_Click(object sender, EventArgs e)
@@ -376,11 +376,13 @@ namespace TalneRex
                 {
                     StreamWriter NvStream = new StreamWriter(NvFileToSave.FileName);
                     int n = 0;
-                    // Saving writes each stored command with its "E<index>," prefix and stops at
-                    // the "0" end marker.
+                    // Saving writes each stored command without the "E<index>," prefix that a load
+                    // gives it and stops at the "0" end marker.
                     while(!NvmCmdArry[n].StartsWith("0"))
                     {
-                        string CmdStrOut = NvmCmdArry[n++];
+                        string CmdStrOut = NvmCmdArry[n];
+                        string Prefix = "E" + n++ + ",";
+                        if (CmdStrOut.StartsWith(Prefix)) CmdStrOut = CmdStrOut.Substring(Prefix.Length);
                         NvStream.WriteLine(CmdStrOut);
                     }
                     NvStream.Close();

@@ -174,7 +174,7 @@ namespace TalneRex
         {
             // Response layout: character 4 is the PLL number, characters 5-6 the register address
             // in hex, characters 7-12 the register value as six hex digits. A shorter string
-            // throws here, and nothing in this method catches it.
+            // throws here, and the caller drops it.
             int PllNum = Convert.ToInt16(Resp.Substring(4, 1));
             int RegAddr;
             CheckBox[] ChkBxTbPgBits;
@@ -251,7 +251,7 @@ namespace TalneRex
                 // and a set bit shows green.
                 ParamsRX[6] = ParamsRX[6].Substring(0, 1);
                 
-                LockData = (byte)Convert.ToByte(ParamsRX[6], 16);
+                LockData = Convert.ToByte(ParamsRX[6], 16);
                 if ((LockData & 0x01) == 0)
                 {
                     ovlShpAdf4002.FillColor = Color.Red;
@@ -594,7 +594,7 @@ namespace TalneRex
             lblUpdating.Visible = true;
             prgBrUpdate.Visible = true;
             prgBrUpdate.Value = 0;
-            DlyForRespCnt = 5;
+            DlyForRespCnt = DlyCnt;
             numCommandsInSerialQueue = RegCtrlTxQ.Count;
         }
 
