@@ -359,16 +359,6 @@ namespace TalneRex
                         break;
 
                     case "P":
-                        try
-                        {
-                            ProcessPllResponse(inRespStr);
-                        }
-                        catch
-                        {
-                            // A malformed PLL reply is dropped.
-                        }
-                        break;
-
                     case "p":
                         try
                         {
