@@ -11,6 +11,14 @@ namespace TalneRex.Tests
     /// </summary>
     public class ModelDatabaseTests : IClassFixture<SqlStandIn>
     {
+        /// <summary>Answers every message box with Yes, which also closes an OK box, until disposed.</summary>
+        static Timer AnswerBoxesYes()
+        {
+            Timer answer = new Timer { Interval = 200, Enabled = true };
+            answer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) if (f.Modal) f.DialogResult = DialogResult.Yes; };
+            return answer;
+        }
+
         [Fact]
         public void Sls2WindowListsFirmwareModelsAndLoadsOne()
         {
@@ -30,11 +38,8 @@ namespace TalneRex.Tests
                 Ui.Ctl<NumericUpDown>(form, "numUpDnNvNumExtRefs").Value++;
                 Ui.WaitForSend(form);
                 CBaseSynComHndlr.TxQ.Clear();
-                using (Timer answer = new Timer { Interval = 200, Enabled = true })
-                {
-                    answer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) if (f.Modal) f.Close(); };
+                using (AnswerBoxesYes())
                     Ui.Ctl<Button>(form, "btnSend").PerformClick();
-                }
                 Assert.Empty(CBaseSynComHndlr.TxQ);
             }
             finally
@@ -53,8 +58,7 @@ namespace TalneRex.Tests
                 ConfigurationManager.ConnectionStrings["Sls2Autotest"].ConnectionString);
             frmSLS29700RegCtrl form = null;
             // Answers every message box (save done, delete confirm, delete status) with Yes.
-            Timer answer = new Timer { Interval = 200, Enabled = true };
-            answer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) if (f.Modal) f.DialogResult = DialogResult.Yes; };
+            Timer answer = AnswerBoxesYes();
             try
             {
                 eng.Show();
