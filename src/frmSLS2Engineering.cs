@@ -767,6 +767,20 @@ namespace TalneRex
                 return false;
             }
 
+            // Warning for users to notice if they didn't change the ModelId
+            if ((txtBxModelId.Text.Equals("Model ID"))
+                && (MessageBox.Show("Are you sure you want to save the model: \"Model ID\"", "Warning: Unchanged Model ID", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No))
+            { return false; }
+
+            // Min greater than max is allowed in Oscillator mode, because that mode saves min =
+            // max = the output frequency.
+            if ((numUpDnMinFreq.Value > numUpDnMaxFreq.Value)
+                && (!cmboBxMode.Text.Equals("Oscillator")))
+            {
+                MessageBox.Show("Error: Minimum frequency is greater than maximum frequency. Model was not saved.", "Error: Minimum Frequency > Maximum Frequency", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+
             // Each matching ModelId asks for confirmation. Saying No stops the save before
             // anything is deleted.
             int allCells = myDataTable.Rows.Count;
@@ -792,19 +806,6 @@ namespace TalneRex
                 }
             }
 
-            // Warning for users to notice if they didn't change the ModelId
-            if ((txtBxModelId.Text.Equals("Model ID"))
-                && (MessageBox.Show("Are you sure you want to save the model: \"Model ID\"", "Warning: Unchanged Model ID", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No))
-            { return false; }
-
-            // Min greater than max is allowed in Oscillator mode, because that mode saves min =
-            // max = the output frequency.
-            if ((numUpDnMinFreq.Value > numUpDnMaxFreq.Value)
-                && (!cmboBxMode.Text.Equals("Oscillator")))
-            {
-                MessageBox.Show("Error: Minimum frequency is greater than maximum frequency. Model was not saved.", "Error: Minimum Frequency > Maximum Frequency", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return false;
-            }
             return true;
         }
 

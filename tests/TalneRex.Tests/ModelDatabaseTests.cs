@@ -67,6 +67,9 @@ namespace TalneRex.Tests
                 ((NumericUpDown)eng.Controls.Find("numUpDnExtRefFreq", true)[0]).Value = 20000000;
                 ((NumericUpDown)eng.Controls.Find("numUpDnLoFreq", true)[0]).Value = 123000000;
                 ((Button)eng.Controls.Find("saveToDatabase", true)[0]).PerformClick();
+                // Overwriting it with min above max is refused and keeps the stored references.
+                ((NumericUpDown)eng.Controls.Find("numUpDnMinFreq", true)[0]).Value = ((NumericUpDown)eng.Controls.Find("numUpDnMaxFreq", true)[0]).Value + 1;
+                ((Button)eng.Controls.Find("saveToDatabase", true)[0]).PerformClick();
 
                 form = new frmSLS29700RegCtrl(ref CBaseSynComHndlr.TxQ);
                 ComboBox models = (ComboBox)form.Controls.Find("cmboBxNvModel", true)[0];
