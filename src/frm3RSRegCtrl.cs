@@ -640,6 +640,8 @@ namespace TalneRex
             // Only the tab currently shown is sent. Edits on other tabs are not included.
             if (tbCtrlPllAdj.SelectedTab.Name == "tbPgHmcIntLoop1")
             {
+                // Text typed into the address box selects no register, so nothing is sent.
+                if (cmbBxLp1Addr.SelectedIndex < 0) return;
                 // Address 0 is refused on this loop because, as the message says, writing it
                 // breaks sync. The refresh restores the displayed bits from the device.
                 if (cmbBxLp1Addr.SelectedIndex == 0)
@@ -658,6 +660,7 @@ namespace TalneRex
             }
             else if (tbCtrlPllAdj.SelectedTab.Name == "tbPgHmcFracLoop2")
             {
+                if (cmbBxLp2Addr.SelectedIndex < 0) return;
                 if (cmbBxLp2Addr.SelectedIndex == 0)
                 {
                     MessageBox.Show("Cannot send reset, results in loss of sync.");
@@ -672,6 +675,7 @@ namespace TalneRex
             }
             else if (tbCtrlPllAdj.SelectedTab.Name == "tbPgAdfLoopA")
             {
+                if (cmbBxLpAAddr.SelectedIndex < 0) return;
                 OutStr = "P2";
                 OutStr += string.Format("{0:X1}", cmbBxLpAAddr.SelectedIndex);
                 OutStr += ChkBxBitsToAsciiHex(ref ChkBxLpABits, AdfLpAReg[cmbBxLpAAddr.SelectedIndex].NumValidBits);

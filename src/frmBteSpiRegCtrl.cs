@@ -296,6 +296,8 @@ namespace TalneRex
         /// </summary>
         private void SendPllCmd(int PllNum, int RegAddr, ref CheckBox[] ChkBx, ref CPllRegBase[] PllReg)
         {
+            // Text typed into the address box selects no register, so nothing is sent.
+            if (RegAddr < 0) return;
             WaitingSend = false;
             string StringOut = "P" + string.Format("{0:X1}", PllNum);
             StringOut += string.Format("{0:X1}", RegAddr);

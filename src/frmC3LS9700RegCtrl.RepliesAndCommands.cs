@@ -456,6 +456,8 @@ namespace TalneRex
 
         private void SendPllCmd(int PllNum, int RegAddr, ref CheckBox[] ChkBx, ref CPllRegBase[] PllReg)
         {
+            // Text typed into the address box selects no register, so nothing is sent.
+            if (RegAddr < 0) return;
             // The pending-send flag is cleared before the message is queued. An edit made after
             // this point raises it again.
             WaitingSend = false;

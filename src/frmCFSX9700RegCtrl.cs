@@ -489,6 +489,8 @@ namespace TalneRex
 
 		private void SendPllCmd(int PllNum, int RegAddr, ref CheckBox[] ChkBx, ref CPllRegBase[] PllReg)
 		{
+			// Text typed into the address box selects no register, so nothing is sent.
+			if (RegAddr < 0) return;
 			WaitingSend = false;
 
 			// Set command format is "P", the PLL digit, the register address digit, then the

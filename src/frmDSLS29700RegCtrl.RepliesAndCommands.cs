@@ -406,6 +406,8 @@ namespace TalneRex
         /// </summary>
         private void SendPllCmd(int PllNum, int RegAddr, ref CheckBox[] ChkBx, ref CPllRegBase[] PllReg)
         {
+            // Text typed into the address box selects no register, so nothing is sent.
+            if (RegAddr < 0) return;
             string Str;
             string RegAddrStr = " ";
             WaitingSend = false;

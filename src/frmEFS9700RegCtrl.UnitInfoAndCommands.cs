@@ -356,6 +356,8 @@ namespace TalneRex
         /// </summary>
         void SendPllCmd(int PllNum, int RegAddr, ref CheckBox[] ChkBx, ref CPllRegBase[] PllReg)
         {
+            // Text typed into the address box selects no register, so nothing is sent.
+            if (RegAddr < 0) return;
             WaitingSend = false;
 
             string TmpCmd = "P";

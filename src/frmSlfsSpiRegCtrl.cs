@@ -102,6 +102,8 @@ namespace TalneRex
         }
         private void SendPllCmd(int PllNum, int RegAddr, ref CheckBox[] ChkBx, ref CPllRegBase[] PllReg)
         {
+            // Text typed into the address box selects no register, so nothing is sent.
+            if (RegAddr < 0) return;
             WaitingSend = false;
             // Command is "P", then the PLL number and register address each as at least one hex
             // digit, then the checkbox bits. Register 11 on PLL 0 starts "P0B".

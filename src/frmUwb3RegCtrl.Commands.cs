@@ -46,6 +46,8 @@ namespace TalneRex
 
         private void SendPllCmd(int PllNum, int RegAddr, ref CheckBox[] ChkBx, ref CPllRegBase[] PllReg)
         {
+            // Text typed into the address box selects no register, so nothing is sent.
+            if (RegAddr < 0) return;
             WaitingSend = false;
             // The PLL number and register address are each formatted as one hex digit, so values
             // above 15 would widen the command.
