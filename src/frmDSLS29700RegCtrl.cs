@@ -245,6 +245,9 @@ namespace TalneRex {
             string s;
             string x = " ";
             for (int i = 0; i < CmbBxAddr.Length; i++) {
+                // A box whose text was typed selects no register (index -1), so its page is not
+                // queried.
+                if (CmbBxAddr[i].SelectedIndex < 0) continue;
                 // Each PLL query is "?P", the chip index, then the register number as two hex
                 // digits, for example "?P10A" for chip 1, register 10.
                 s = "?P" + i.ToString();

@@ -464,10 +464,11 @@ namespace TalneRex
             string CmdStr;
             string RegNameStr = " ";
             // One query per address combo box. Index 0 is the ADF4002 page, 1 the LMX2592 page and
-            // every higher index the LMX2594 table. Each combo box must have a selection; an index
-            // of -1 would fail the table lookup.
+            // every higher index the LMX2594 table. A box whose text was typed selects no register
+            // (index -1), so its page is not queried.
             for (int ii = 0, loopTo = (CmbBxAddr.Length - 1); ii <= loopTo; ii++)
             {
+                if (CmbBxAddr[ii].SelectedIndex < 0) continue;
                 CmdStr = "?P" + ii.ToString();
                 if (ii == 0)
                 {

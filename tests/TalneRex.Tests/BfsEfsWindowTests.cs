@@ -61,9 +61,7 @@ public class BfsEfsWindowTests
             // An address typed into a register page's box selects no register: Send queues no write.
             WaitForSend(Frm);
             Ctl<TabControl>(Frm, "tbCtrlRegs").SelectedTab = Ctl<TabPage>(Frm, "tbPg1Adf4106FineLpDiv");
-            // A key typed into Mono's combo box reaches its text box as WM_CHAR.
-            Control Edit = (Control)typeof(ComboBox).GetField("textbox_ctrl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Ctl<ComboBox>(Frm, "cmbBxTbPg1Addr"));
-            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Edit, new object[] { Message.Create(Edit.Handle, 0x0102, (System.IntPtr)'1', System.IntPtr.Zero) });
+            TypeInto(Ctl<ComboBox>(Frm, "cmbBxTbPg1Addr"), '1');
             CBaseSynComHndlr.TxQ.Clear();
             Ctl<Button>(Frm, "btnSend").PerformClick();
             Assert.DoesNotContain(CBaseSynComHndlr.TxQ, Cmd => Cmd.StartsWith("P"));

@@ -51,6 +51,14 @@ namespace TalneRex.Tests
                 CBaseSynComHndlr.TxQ.Clear();
                 Find<Button>(reg, "btnSend").PerformClick();
                 Assert.Equal("P27000A5", CBaseSynComHndlr.TxQ.Peek());
+
+                // An address typed into the page's box selects no register: Send writes nothing and
+                // the refresh leaves that page out.
+                WaitForSend(reg);
+                Ui.TypeInto(addr, '1');
+                CBaseSynComHndlr.TxQ.Clear();
+                Find<Button>(reg, "btnSend").PerformClick();
+                Assert.Equal(new[] { "?P000", "?P100", "?D" }, CBaseSynComHndlr.TxQ.ToArray());
             }
             finally
             {

@@ -15,6 +15,13 @@ namespace TalneRex.Tests
             return (T)Frm.Controls.Find(Name, true)[0];
         }
 
+        /// <summary>Types Key into a combo box as Mono's text box inside it receives a key (WM_CHAR).</summary>
+        public static void TypeInto(ComboBox CmbBx, char Key)
+        {
+            Control Edit = (Control)typeof(ComboBox).GetField("textbox_ctrl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(CmbBx);
+            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Edit, new object[] { Message.Create(Edit.Handle, 0x0102, (System.IntPtr)Key, System.IntPtr.Zero) });
+        }
+
         public static void Reply(frmBaseSynthRegCtrl Frm, string RcvData)
         {
             Frm.frmRegCtrl_SerRcv(null, new SynRcvEventArgs { RcvData = RcvData });
